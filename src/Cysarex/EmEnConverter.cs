@@ -179,7 +179,7 @@ namespace Cysarex
         /// <summary>
         /// 半角文字列を全角文字列に変換する。
         /// </summary>
-        public static string ConvertEnToEm(string text)
+        public static string ConvertEnToEm(this string text)
         {
             string result = "";
 

@@ -12,7 +12,7 @@ namespace Cysarex
         /// <summary>
         /// Recursion covers all descendants, not only the direct children.
         /// </summary>
-        public static void SetLayerRecursively(GameObject self, int layer)
+        public static void SetLayerRecursively(this GameObject self, int layer)
         {
             self.layer = layer;
             foreach (Transform n in self.transform)

@@ -870,7 +870,7 @@ namespace PI
             // reset as soon as this no longer holds.
             if (_partyMembers[_playerOperationFighterIndex].CurrentAction == Fighter.FighterActionType.Defeated && !SettingFightersForPlayerTeamResultFinished)
             {
-                if (_menuManager.State == BattleMenuManager.BattleMenuState.Disable)
+                if (_menuManager.State == BattleMenuManager.BattleMenuManagerState.Idle)
                 {
                     if (TsInputManager.GetPress(TsInputManager.ButtonInputType.Left, 1))
                     {

@@ -433,7 +433,7 @@ namespace PI
 
 			if (IsPlayerTeam)
 			{
-				if (_fighterData.PlayableCharacterID == PlayableCharacterID.None)
+				if (_fighterData.PlayableCharacterID == PICommonConstants.PlayableCharacterID.None)
 				{
 					Debug.Log("想定外");
 				}

@@ -36,7 +36,7 @@ namespace Cysarex.Sound
             }
             else
             {
-                Debug.LogWarning("SaveDataManagerのインスタンスがすでに存在します。SaveDataManagerのインスタンスは常に1つであることを前提としています。");
+                Debug.LogWarning("AudioPlayerのインスタンスがすでに存在します。AudioPlayerのインスタンスは常に1つであることを前提としています。");
             }
         }
 

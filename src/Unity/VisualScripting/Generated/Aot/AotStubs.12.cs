@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// even though nothing in the program calls them directly.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 #pragma warning disable 219, 649
 

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripping and makes the ahead-of-time compiler emit those generic instantiations. Every
     /// receiver is a null default, so running any method would throw on its first member access.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The generic arguments of the invoker are the target type, then each parameter type, then

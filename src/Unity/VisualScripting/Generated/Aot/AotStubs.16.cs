@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removing a member in game code means updating or deleting its stub, or this file no longer
     /// compiles.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Pattern for a parameterless instance method with no return value: a direct call keeps

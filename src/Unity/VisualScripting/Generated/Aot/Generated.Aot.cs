@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this file calls these methods, so each carries its own Preserve attribute to be kept even
     /// with no caller.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every type named in these stubs gets ==, != and the bool conversion from
