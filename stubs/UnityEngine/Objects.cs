@@ -229,7 +229,13 @@ namespace UnityEngine
             var copy = new GameObject(original.name) { layer = original.layer, tag = original.tag, _activeSelf = original._activeSelf };
             created.Add(copy);
             map[original] = copy;
-            var t = copy.transform; var ot = original.transform;
+            var ot = original.transform;
+            if (ot is RectTransform ort)
+            {
+                var rt = copy.AddComponent<RectTransform>();
+                rt.sizeDelta = ort.sizeDelta; rt.anchorMin = ort.anchorMin; rt.anchorMax = ort.anchorMax; rt.pivot = ort.pivot;
+            }
+            var t = copy.transform;
             t.localPosition = ot.localPosition; t.localRotation = ot.localRotation; t.localScale = ot.localScale;
             map[ot] = t;
             foreach (var c in original.ComponentList.Skip(1))
@@ -248,26 +254,37 @@ namespace UnityEngine
             return copy;
         }
 
-        static void RemapFields(Component c, Dictionary<Object, Object> map)
+        static readonly MethodInfo _memberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>Points references into the copied hierarchy at the copies, and gives the copy its own
+        /// serialized plain objects, lists and arrays, as Unity's serializer does.</summary>
+        static void RemapFields(object target, Dictionary<Object, Object> map)
         {
-            for (var type = c.GetType(); type != typeof(Component) && type != null; type = type.BaseType)
+            for (var type = target.GetType(); type != typeof(Component) && type != typeof(object) && type != null; type = type.BaseType)
                 foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    var value = f.GetValue(c);
-                    if (value is Object o && map.TryGetValue(o, out var mapped)) f.SetValue(c, mapped);
-                    else if (value is IList list && value is not Array && f.FieldType.IsGenericType)
-                    {
-                        var copy = (IList)Activator.CreateInstance(f.FieldType);
-                        foreach (var item in list) copy.Add(item is Object io && map.TryGetValue(io, out var m) ? m : item);
-                        f.SetValue(c, copy);
-                    }
-                    else if (value is Array array && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()))
-                    {
-                        var copy = (Array)array.Clone();
-                        for (int i = 0; i < copy.Length; i++) if (copy.GetValue(i) is Object io && map.TryGetValue(io, out var m)) copy.SetValue(m, i);
-                        f.SetValue(c, copy);
-                    }
-                }
+                    if (!f.IsNotSerialized) f.SetValue(target, CopyValue(f.GetValue(target), map));
+        }
+
+        static object CopyValue(object value, Dictionary<Object, Object> map)
+        {
+            switch (value)
+            {
+                case null: return null;
+                case Object o: return map.TryGetValue(o, out var mapped) ? mapped : o;
+                case Array array:
+                    var copy = (Array)array.Clone();
+                    for (int i = 0; i < copy.Length; i++) copy.SetValue(CopyValue(copy.GetValue(i), map), i);
+                    return copy;
+                case IList list when value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(List<>):
+                    var listCopy = (IList)Activator.CreateInstance(value.GetType());
+                    foreach (var item in list) listCopy.Add(CopyValue(item, map));
+                    return listCopy;
+            }
+            var t = value.GetType();
+            if (t.IsPrimitive || t.IsEnum || value is string || value is Delegate || !t.IsSerializable || Attribute.IsDefined(t, typeof(System.Runtime.CompilerServices.CompilerGeneratedAttribute))) return value;
+            var clone = _memberwiseClone.Invoke(value, null);
+            if (!t.IsValueType || t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(f => !f.FieldType.IsValueType)) RemapFields(clone, map);
+            return clone;
         }
 
         internal override void OnDestroyedByEngine()

@@ -54,6 +54,7 @@ namespace UnityEngine.SceneManagement
     {
         static readonly Dictionary<string, Action> _builders = new Dictionary<string, Action>();
         static readonly Dictionary<int, string> _loaded = new Dictionary<int, string>();
+        static readonly Dictionary<int, string> _names = new Dictionary<int, string>();
         static readonly List<(int frame, AsyncOperation op)> _pending = new List<(int, AsyncOperation)>();
         static int _nextHandle = 1, _activeHandle;
         static Scene? _loading;
@@ -67,7 +68,7 @@ namespace UnityEngine.SceneManagement
         /// <summary>Registers what the named scene holds: the action creates its objects when the scene loads.</summary>
         public static void RegisterScene(string sceneName, Action build) => _builders[sceneName] = build;
 
-        internal static string NameOf(int handle) => handle == -1 ? "DontDestroyOnLoad" : _loaded.TryGetValue(handle, out var n) ? n : null;
+        internal static string NameOf(int handle) => handle == -1 ? "DontDestroyOnLoad" : _names.TryGetValue(handle, out var n) ? n : null;
         internal static bool IsLoaded(int handle) => handle == -1 || _loaded.ContainsKey(handle);
         internal static Scene SceneForNewObjects => _loading ?? GetActiveScene();
 
@@ -81,7 +82,7 @@ namespace UnityEngine.SceneManagement
         public static bool SetActiveScene(Scene scene) { if (!scene.IsValid()) return false; _activeHandle = scene._handle; return true; }
         public static Scene GetSceneByName(string name) => new Scene(_loaded.FirstOrDefault(p => p.Value == name).Key);
 
-        static int Create(string name) { int h = _nextHandle++; _loaded[h] = name; return h; }
+        static int Create(string name) { int h = _nextHandle++; _loaded[h] = _names[h] = name; return h; }
 
         static void Load(string sceneName, LoadSceneMode mode)
         {
@@ -131,7 +132,7 @@ namespace UnityEngine.SceneManagement
 
         internal static void ResetScenes()
         {
-            _loaded.Clear(); _pending.Clear(); _builders.Clear();
+            _loaded.Clear(); _names.Clear(); _pending.Clear(); _builders.Clear();
             _activeHandle = 0; _loading = null; _hooked = false;
             sceneLoaded = null; sceneUnloaded = null;
         }
