@@ -139,6 +139,8 @@ public class TsDebugInfo : MonoBehaviour
         {
             return;
         }
+
+        ShowDebugData();
     }
 
 

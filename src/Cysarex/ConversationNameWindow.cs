@@ -64,8 +64,8 @@ namespace Cysarex
         public void Initialize()
         {
             _characterNameTMP.text = "";
-            // Only the flag is reset, not the width, so after a long name the plate stays 360 wide
-            // until a short name sets it back.
+            // The width is reset with the flag, so the next short name starts on the 280 plate.
+            _window.rectTransform.sizeDelta = new Vector2(WindowNormalWidth, _window.rectTransform.sizeDelta.y);
             _isWindowLongMode = false;
         }
 

@@ -128,8 +128,6 @@ namespace Cysarex
                 case SelectionItemWindowState.WindowClosing:
                     if (_windoOpenAndCloseDurationSecond <= 0)
                     {
-                        // With zero duration and an always-visible canvas, alpha stays 1 and this
-                        // state is never left.
                         if (!_alwaysCanvasAlphaMax)
                         {
                             _canvasGroup.alpha = 0;
@@ -139,8 +137,9 @@ namespace Cysarex
                     {
                         _canvasGroup.alpha -= Time.deltaTime / _windoOpenAndCloseDurationSecond;
                     }
-                    // Initialize puts the state back to WindowNotOpened, which finishes the close.
-                    if (_canvasGroup.alpha <= 0)
+                    // Initialize puts the state back to WindowNotOpened, which finishes the close;
+                    // an always-visible canvas with zero duration keeps alpha 1 and finishes at once.
+                    if (_canvasGroup.alpha <= 0 || (_alwaysCanvasAlphaMax && _windoOpenAndCloseDurationSecond <= 0))
                     {
                         Initialize();
                     }
@@ -331,7 +330,11 @@ namespace Cysarex
         /// <returns></returns>
         public bool SetCursorTarget(int rowIndex, int columnIndex)
         {
-            // Does no range check and always returns true; an out-of-range index throws.
+            // An out-of-range index is refused with false and the cursor stays where it is.
+            if (!IndexCheck(rowIndex, columnIndex))
+            {
+                return false;
+            }
             GetCurrentSelectingItem().SetSelecting(false);//現在の項目を選択されていない状態へ
             CurrentSelectingRowIndexNo = rowIndex;//指定された行を選択中にする。
             CurrentSelectingColumnIndexNo = columnIndex;//指定された列を選択中にする。

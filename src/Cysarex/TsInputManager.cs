@@ -104,8 +104,8 @@ namespace Cysarex
 
         private void Update()
         {
-            // The InControl device is refreshed each frame, but the input polling below reads only
-            // Unity's keyboard and mouse.
+            // The InControl device is refreshed each frame, and the input polling below reads its
+            // controls beside Unity's keyboard and mouse.
             _activeDevice = InputManager.ActiveDevice;
             this.UpdateAllInputInfo();
         }
@@ -190,7 +190,7 @@ namespace Cysarex
             // ↑操作
             int index = 0;
             bool isPressThisFrame = false;
-            if (Input.GetKey(KeyCode.UpArrow) == true || Input.GetKey(KeyCode.W))
+            if (Input.GetKey(KeyCode.UpArrow) == true || Input.GetKey(KeyCode.W) || _activeDevice.DPadUp.IsPressed || _activeDevice.LeftStickUp.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -199,7 +199,7 @@ namespace Cysarex
             // →操作
             index = 1;
             isPressThisFrame = false;
-            if (Input.GetKey(KeyCode.RightArrow) == true || Input.GetKey(KeyCode.D))
+            if (Input.GetKey(KeyCode.RightArrow) == true || Input.GetKey(KeyCode.D) || _activeDevice.DPadRight.IsPressed || _activeDevice.LeftStickRight.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -208,7 +208,7 @@ namespace Cysarex
             // ←操作
             index = 2;
             isPressThisFrame = false;
-            if (Input.GetKey(KeyCode.LeftArrow) == true || Input.GetKey(KeyCode.A))
+            if (Input.GetKey(KeyCode.LeftArrow) == true || Input.GetKey(KeyCode.A) || _activeDevice.DPadLeft.IsPressed || _activeDevice.LeftStickLeft.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -217,7 +217,7 @@ namespace Cysarex
             // ↓操作
             index = 3;
             isPressThisFrame = false;
-            if (Input.GetKey(KeyCode.DownArrow) == true || Input.GetKey(KeyCode.S))
+            if (Input.GetKey(KeyCode.DownArrow) == true || Input.GetKey(KeyCode.S) || _activeDevice.DPadDown.IsPressed || _activeDevice.LeftStickDown.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -230,7 +230,8 @@ namespace Cysarex
             if (Input.GetKey(KeyCode.Mouse0) ||
                 Input.GetKey(KeyCode.Keypad4) ||
                 Input.GetKey(KeyCode.J) ||
-                Input.GetKey(KeyCode.Z))
+                Input.GetKey(KeyCode.Z) ||
+                _activeDevice.Action1.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -243,7 +244,8 @@ namespace Cysarex
             if (Input.GetKey(KeyCode.Mouse1) ||
                 Input.GetKey(KeyCode.Keypad5) ||
                 Input.GetKey(KeyCode.K) ||
-                Input.GetKey(KeyCode.X))
+                Input.GetKey(KeyCode.X) ||
+                _activeDevice.Action2.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -256,7 +258,8 @@ namespace Cysarex
             if (Input.GetKey(KeyCode.Mouse2) ||
                 Input.GetKey(KeyCode.Keypad6) ||
                 Input.GetKey(KeyCode.L) ||
-                Input.GetKey(KeyCode.C))
+                Input.GetKey(KeyCode.C) ||
+                _activeDevice.Action3.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -270,7 +273,8 @@ namespace Cysarex
                 Input.GetKey(KeyCode.Mouse4) ||
                 Input.GetKey(KeyCode.Keypad8) ||
                 Input.GetKey(KeyCode.I) ||
-                Input.GetKey(KeyCode.V))
+                Input.GetKey(KeyCode.V) ||
+                _activeDevice.Action4.IsPressed)
             {
                 isPressThisFrame = true;
             }
@@ -284,7 +288,8 @@ namespace Cysarex
                 Input.GetKey(KeyCode.Space) ||
                 Input.GetKey(KeyCode.LeftControl) ||
                 Input.GetKey(KeyCode.Keypad1) ||
-                Input.GetKey(KeyCode.M))
+                Input.GetKey(KeyCode.M) ||
+                _activeDevice.RightBumper.IsPressed)
             {
                 isPressThisFrame = true;
             }

@@ -41,9 +41,10 @@ namespace Cysarex
 
             if (previousPreset != expressionPreset)
             {
-                // Starts from previousEndWeight, which only Start sets, and that value is 1.
+                // Starts from previousEndWeight, the end weight of the face set last.
                 ChangePreviousFace(previousPreset, previousEndWeight, 0, duration);
                 ChangeCurrentFace(expressionPreset, startWeight, endWeight, duration);
+                previousEndWeight = endWeight;
                 return true;
             }
             else

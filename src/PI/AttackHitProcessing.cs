@@ -376,6 +376,12 @@ namespace PI
         {
             if (other.transform.root.TryGetComponent(out Fighter fighter))
             {
+                // 攻撃済み対象に対する2回目以降の攻撃の スルー処理
+                if (hurtBox.HitFighterList.Contains(fighter))
+                {
+                    return false;
+                }
+
                 // 敵以外はスルー処理
                 if (false == fighter.IsPlayerTeam)
                 {
@@ -438,9 +444,7 @@ namespace PI
                     {
                         forceDirX *= -1;
                     }
-                    // Unlike Process, this check also runs after the direction flip, so when both
-                    // apply they cancel out.
-                    if (hurtBox.Projectile.FlipForceDirectionXIfOpponentIsOnLeftSide && fighter.transform.position.x < hurtBox.Projectile.gameObject.transform.position.x)
+                    else if (hurtBox.Projectile.FlipForceDirectionXIfOpponentIsOnLeftSide && fighter.transform.position.x < hurtBox.Projectile.gameObject.transform.position.x)
                     {
                         forceDirX *= -1;
                     }

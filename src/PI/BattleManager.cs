@@ -342,14 +342,14 @@ namespace PI
                     if (_enemies != null && 1 <= _enemies.Count
                         && _enemies[0].FighterData.EnemyFighterID == PICommonConstants.EnemyFighterID.LadyVillain_Coat_A)
                     {
-                        _enemies[0].SetCurrentHP(AdventureInfomation.CurrentAdventureInfomation.TmpEnemyHP);
-                        // A stored HP below 1 is reset to full max HP for later battles; the
-                        // current enemy has already been given the invalid value.
+                        // A stored HP below 1 is reset to full max HP before it is given to the
+                        // boss.
                         if (AdventureInfomation.CurrentAdventureInfomation.TmpEnemyHP < 1)
                         {
                             Debug.LogWarning("想定外");
                             AdventureInfomation.CurrentAdventureInfomation.TmpEnemyHP = _enemies[0].FighterData.Parameter.MaxHP;
                         }
+                        _enemies[0].SetCurrentHP(AdventureInfomation.CurrentAdventureInfomation.TmpEnemyHP);
                     }
                 }
             }
@@ -1215,9 +1215,10 @@ namespace PI
             }
             else
             {
-                // Unlike the time-stopping path, y starts at 0 here instead of the prefab's own y.
-                float t_y = 0.0f;
-                if (tmo.AdditionTargetPositionY) { t_y = owner.TargetEnemyFighter.transform.position.y; }
+                // As in the time-stopping path, the prefab's own y is kept as an offset above the
+                // target.
+                float t_y = tmo.transform.position.y;
+                if (tmo.AdditionTargetPositionY) { t_y += owner.TargetEnemyFighter.transform.position.y; }
                 tmo.transform.position = new Vector3(owner.TargetEnemyFighter.transform.position.x, t_y, 0.0f);
             }
 

@@ -2139,6 +2139,7 @@ namespace PI
 				HeartParalysisObject.SetActive(false);
 			}
 
+			_heartParalysisStateRemainingDuration = 0f;
 			_heartParalysisState = HeartParalysisState.NotHeartParalysis;
 		}
 		public void SetHeartParalysisState(float duration)
@@ -2373,8 +2374,8 @@ namespace PI
 					break;
 				case StampedState.GettingSmaller:
 				case StampedState.Stamped:
-					// Curing starts the regrow tween instead of snapping scale back; the remaining
-					// duration is left as is.
+					// Curing starts the regrow tween instead of snapping scale back.
+					_stampedStateRemainingDuration = 0f;
 					_stampedState = StampedState.GettingBigger;
 					break;
 				case StampedState.GettingBigger:

@@ -86,7 +86,7 @@ namespace PI
                 // タイムフィックス魔法では無く、飛び道具でも無くオーナーが動いていないのは、HurtBoxをうろついているプレイヤーとしか当たれないような状態に設定する
                 if (IsTimeFixedMagic == false && Projectile == null && NonTimeFixedMagic == false && _owner.CurrentAction != Fighter.FighterActionType.Moves) { return; }
                 // ProcessHit runs only when the hit was accepted and a projectile is attached.
-                bool processed = AttackHitProcessing.Instance.Process(_owner, this, other, _movesAttackData, false);
+                bool processed = AttackHitProcessing.Instance.Process(_owner, this, other, _movesAttackData, IsTimeFixedMagic);
                 if (processed && Projectile)
                 {
                     Projectile.ProcessHit();

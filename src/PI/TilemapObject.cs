@@ -385,27 +385,26 @@ namespace PI
 		{
 			if (directionInField == DirectionInField.Up)
 			{
-				// The multiplier is undone by Normalize below, so it changes only the sign of the
-				// axis, not the speed.
-				_inputAxis.y = 1f * speedMultiply;
+				_inputAxis.y = 1f;
 			}
 			else if (directionInField == DirectionInField.Down)
 			{
-				_inputAxis.y = -1f * speedMultiply;
+				_inputAxis.y = -1f;
 			}
 
 			if (directionInField == DirectionInField.Left)
 			{
-				_inputAxis.x = -1f * speedMultiply;
+				_inputAxis.x = -1f;
 			}
 			else if (directionInField == DirectionInField.Right)
 			{
-				_inputAxis.x = 1f * speedMultiply;
+				_inputAxis.x = 1f;
 			}
 
 			// With Same, or both axes zero, Normalize leaves a zero vector, so the object does not
 			// move.
 			_inputAxis.Normalize();
+			_inputAxis *= speedMultiply;//正規化の後に倍率を掛ける
 
 			_commandToMove = true;//移動指令フラグオン
 		}

@@ -181,18 +181,16 @@ namespace PI
                 }
                 else
                 {
-                    // This counts IDs the player does not own, and that count becomes the loop
-                    // bound for blanking the remaining rows below.
+                    // This counts IDs the player does not own; the rows after the owned ones,
+                    // up to the number of kinds, are blanked below.
                     consumablesMuaxNum++;
                 }
             }
 
             //残りのウインドウの更新
-            for (int i = windowItemIndex; i < consumablesMuaxNum; i++)
+            for (int i = windowItemIndex; i < windowItemIndex + consumablesMuaxNum; i++)
             {
-                // The row index is windowItemIndex rather than i, so every pass of this loop
-                // targets the same row.
-                _consumablesWindow.GetItem(windowItemIndex).SetStateEmpty();
+                _consumablesWindow.GetItem(i).SetStateEmpty();
             }
         }
 

@@ -160,11 +160,9 @@ namespace PI
             }
 
             //残りのウインドウの更新
-            for (int i = windowItemIndex; i < consumablesMuaxNum; i++)
+            for (int i = windowItemIndex; i < windowItemIndex + consumablesMuaxNum; i++)
             {
-                // Indexes with windowItemIndex, not i, so the same single row is set empty on each
-                // pass.
-                _consumablesWindow.GetItem(windowItemIndex).SetStateEmpty();
+                _consumablesWindow.GetItem(i).SetStateEmpty();
             }
         }
 

@@ -17,6 +17,7 @@ namespace UnityEngine
         static readonly List<Object> _destroyAtEndOfFrame = new List<Object>();
         static readonly List<(Object obj, float time)> _destroyLater = new List<(Object, float)>();
         static bool _inFrame;
+        static float _fixedTime;
 
         /// <summary>Actions the stand-in packages run at the start of every frame (scene loading, tweens' clocks…).</summary>
         public static event Action BeforeFrame;
@@ -129,7 +130,10 @@ namespace UnityEngine
                 BeforeFrame?.Invoke();
                 var components = GameObject.AllObjects.ToArray().SelectMany(g => g.ComponentList.ToArray()).ToArray();
                 foreach (var c in components) if (Runs(c) && c._awoken && !c._started) { c._started = true; SendMessage((object)c, "Start"); }
-                foreach (var phase in new[] { "FixedUpdate", "Update", "LateUpdate" })
+                // Fixed steps follow scaled time: one a frame at timeScale 1, none while time is stopped.
+                for (_fixedTime += Time.deltaTime; _fixedTime >= Time.fixedDeltaTime * 0.999f; _fixedTime -= Time.fixedDeltaTime)
+                    foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "FixedUpdate");
+                foreach (var phase in new[] { "Update", "LateUpdate" })
                     foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, phase);
                 AfterFrame?.Invoke();
                 Event.current = new Event { mousePosition = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y) };
@@ -163,6 +167,7 @@ namespace UnityEngine
             ResetHandlers?.Invoke();
             SceneManager.ResetScenes();
             Time.ResetClock();
+            _fixedTime = 0;
             Input.SetHeld();
             Input.NextFrame();
         }

@@ -393,11 +393,12 @@ namespace UnityEngine
         {
             var pos = position; var rot = rotation;
             bool wasActive = gameObject.activeInHierarchy;
+            var scene = gameObject.scene;
             _parent?._children.Remove(this);
             _parent = p;
             p?._children.Add(this);
             if (worldPositionStays) { position = pos; rotation = rot; }
-            if (p == null) gameObject.MoveToScene(SceneManager.SceneForNewObjects);
+            if (p == null) gameObject.MoveToScene(scene);
             bool isActive = gameObject.activeInHierarchy;
             if (!wasActive && isActive) EngineLoop.Activate(gameObject);
             else if (wasActive && !isActive) EngineLoop.Deactivate(gameObject);
