@@ -18,6 +18,7 @@ public class HostTests : EngineTest
         finally { EngineLoop.ThrowExceptions = true; Console.SetIn(new StringReader("")); }
 
         Assert.False(ConfigSceneManager.LightworkSettingA);
+        ConfigSceneManager.LightworkSettingA = true;
         Assert.Equal(30, Application.targetFrameRate);
         Assert.True(SceneManager.GetSceneByName("TitleScene").isLoaded);
         Assert.Equal(4, Time.frameCount);
