@@ -381,9 +381,6 @@ public class FrameworkTests : EngineTest
 
     // ---- 11. Look-at ----
 
-    static void AnimatorIK(LookAtController c)
-        => typeof(LookAtController).GetMethod("OnAnimatorIK", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { 0 });
-
     [Fact]
     public void LookAtControllerAimsTheAnimatorOnlyWhileEnabledWithALiveTarget()
     {
@@ -395,20 +392,20 @@ public class FrameworkTests : EngineTest
         target.transform.position = new Vector3(1, 2, 3);
         lookAt.SetTargetGameObject(target);
 
-        AnimatorIK(lookAt);
+        EngineLoop.Step();
         Assert.Equal(0f, animator.LookAtWeight);
         lookAt.LookingEnabled = true;
-        AnimatorIK(lookAt);
+        EngineLoop.Step();
         Assert.Equal(1f, animator.LookAtWeight);
         Assert.Equal(new Vector3(1, 2, 3), animator.LookAtPosition);
 
-        target.transform.position = new Vector3(4, 5, 6);
         lookAt.LookingEnabled = false;
-        AnimatorIK(lookAt);
+        EngineLoop.Step();
+        Assert.Equal(0f, animator.LookAtWeight);
         lookAt.LookingEnabled = true;
         Object.DestroyImmediate(target);
-        AnimatorIK(lookAt);
-        Assert.Equal(new Vector3(1, 2, 3), animator.LookAtPosition);
+        EngineLoop.Step();
+        Assert.Equal(0f, animator.LookAtWeight);
     }
 
     // ---- 12. Self-destroy ----

@@ -26,24 +26,25 @@ namespace UnityEngine
 
         public static int FrameCount => Time.frameCount;
 
-        static MethodInfo Find(Type type, string name)
+        static MethodInfo Find(Type type, string name, Type[] parameters)
         {
-            if (_messages.TryGetValue((type, name), out var m)) return m;
+            if (_messages.TryGetValue((type, name + parameters.Length), out var m)) return m;
             for (var t = type; t != null && m == null; t = t.BaseType)
-                m = t.GetMethod(name, Flags | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
-            return _messages[(type, name)] = m;
+                m = t.GetMethod(name, Flags | BindingFlags.DeclaredOnly, null, parameters, null);
+            return _messages[(type, name + parameters.Length)] = m;
         }
 
-        public static void SendMessage(object target, string message)
+        /// <summary>Calls the named message method of the target, if it has one taking these arguments.</summary>
+        public static void SendMessage(object target, string message, params object[] args)
         {
-            var m = Find(target.GetType(), message);
+            var m = Find(target.GetType(), message, Array.ConvertAll(args, a => a.GetType()));
             if (m == null) return;
-            try { m.Invoke(target, null); }
+            try { m.Invoke(target, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); if (ThrowExceptions) throw; }
         }
         internal static void SendMessage(GameObject go, string message)
         {
-            foreach (var c in go.ComponentList.ToArray()) SendMessage((object)c, message);
+            foreach (var c in go.ComponentList.ToArray()) SendMessage(c, message);
         }
 
         /// <summary>When true (the default), an exception in a script message is rethrown after being logged,
@@ -133,8 +134,14 @@ namespace UnityEngine
                 // Fixed steps follow scaled time: one a frame at timeScale 1, none while time is stopped.
                 for (_fixedTime += Time.deltaTime; _fixedTime >= Time.fixedDeltaTime * 0.999f; _fixedTime -= Time.fixedDeltaTime)
                     foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "FixedUpdate");
-                foreach (var phase in new[] { "Update", "LateUpdate" })
-                    foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, phase);
+                foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "Update");
+                // The animators' IK pass: look-at goals start cleared, then OnAnimatorIK sets them.
+                foreach (var animator in components.OfType<Animator>().Where(Runs))
+                {
+                    animator.SetLookAtWeight(0);
+                    foreach (var c in animator.gameObject.ComponentList.ToArray()) if (Runs(c)) SendMessage(c, "OnAnimatorIK", 0);
+                }
+                foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "LateUpdate");
                 AfterFrame?.Invoke();
                 Event.current = new Event { mousePosition = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y) };
                 foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "OnGUI");
