@@ -165,6 +165,7 @@ public class FighterToolsTests : EngineTest, System.IDisposable
         Assert.Contains("L_Bust_PrefabがNull", _warnings);
         Assert.Equal(0, Bone(model, "J_Bip_C_Head").childCount);
         EngineLoop.Reset();
+        Debug.Logged += OnLogged;
         _warnings.Clear();
 
         // A bone missing from the model is reported; the other parts are still generated.
@@ -212,6 +213,7 @@ public class FighterToolsTests : EngineTest, System.IDisposable
 
         // Without the hand bone nothing is made.
         EngineLoop.Reset();
+        Debug.Logged += OnLogged;
         model = Model("J_Bip_R_Hand");
         model.AddComponent<Fighter>();
         HandRootSettings(model, new GameObject("Sword")).GenerateRightHandObjectRoot();

@@ -318,6 +318,11 @@ public class FrameworkTests : EngineTest
         Assert.True(voice.IsPlaying());
         AudioPlayer.StopAll();
         Assert.Empty(AudioController.PlayingObjects);
+
+        string warning = null;
+        Debug.Logged += (type, text) => warning = text;
+        new GameObject("SecondAudioPlayer", typeof(AudioPlayer));
+        Assert.StartsWith("AudioPlayerのインスタンスがすでに存在します。", warning);
     }
 
     // ---- 8. Full-width / half-width ----

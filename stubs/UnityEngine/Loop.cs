@@ -172,6 +172,7 @@ namespace UnityEngine
             BeforeFrame = null;
             AfterFrame = null;
             ResetHandlers?.Invoke();
+            Debug.ResetListeners();
             SceneManager.ResetScenes();
             Time.ResetClock();
             _fixedTime = 0;
@@ -204,6 +205,7 @@ namespace UnityEngine
     {
         /// <summary>Every message logged, in order (the Console's part); the host prints them as they come.</summary>
         public static event Action<LogType, string> Logged;
+        internal static void ResetListeners() => Logged = null;
         static void Write(LogType type, object message)
         {
             var text = message?.ToString() ?? "Null";
