@@ -29,8 +29,8 @@ public sealed class BattleScene
     public Dictionary<EnemyID, FighterData> EnemyData { get; } = new Dictionary<EnemyID, FighterData>();
     /// <summary>Holds the prefabs (inactive, as assets are not in the scene).</summary>
     public Transform Assets { get; private set; }
-    public List<Fighter> Party => Field<List<Fighter>>(Manager, "_partyMembers");
-    public List<Fighter> Enemies => Field<List<Fighter>>(Manager, "_enemies");
+    public List<Fighter> Party => EngineTest.Field<List<Fighter>>(Manager, "_partyMembers");
+    public List<Fighter> Enemies => EngineTest.Field<List<Fighter>>(Manager, "_enemies");
     /// <summary>Every custom event a fighter received, in order.</summary>
     public List<(Fighter fighter, string name)> Events { get; } = new List<(Fighter, string)>();
 
@@ -275,7 +275,7 @@ public sealed class BattleScene
 
     /// <summary>Fills the component's unset serialized UI references with child objects holding the needed
     /// component, as the scene's UI hierarchy does.</summary>
-    static T FillUI<T>(T component) where T : Component
+    public static T FillUI<T>(T component) where T : Component
     {
         for (var type = component.GetType(); type != typeof(MonoBehaviour); type = type.BaseType)
             foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
@@ -287,7 +287,4 @@ public sealed class BattleScene
             }
         return component;
     }
-
-    static T Field<T>(object target, string name)
-        => (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
 }

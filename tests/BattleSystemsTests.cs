@@ -20,21 +20,6 @@ public class BattleSystemsTests : EngineTest
 
     static List<string> EventsOf(BattleScene scene, Fighter fighter) => scene.Events.Where(e => e.fighter == fighter).Select(e => e.name).ToList();
 
-    /// <summary>Fills the component's unset serialized references with child objects holding the component (the UI hierarchy).</summary>
-    static T Fill<T>(T component) where T : Component
-    {
-        for (var type = component.GetType(); type != typeof(MonoBehaviour); type = type.BaseType)
-            foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
-            {
-                if (f.GetValue(component) != null || !f.IsDefined(typeof(SerializeField), false)) continue;
-                var child = new GameObject(f.Name);
-                child.transform.SetParent(component.transform, false);
-                if (f.FieldType == typeof(GameObject)) f.SetValue(component, child);
-                else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(component, child.AddComponent(f.FieldType));
-            }
-        return component;
-    }
-
     /// <summary>A selection window of one row with the given number of items, as the menu prefabs hold.</summary>
     static SelectionItemWindow Window(string name, int items)
     {
@@ -47,7 +32,7 @@ public class BattleSystemsTests : EngineTest
             var item = new GameObject("Item" + i);
             item.SetActive(false);
             item.transform.SetParent(row.transform, false);
-            var c = Fill(item.AddComponent<SelectionItem>());
+            var c = BattleScene.FillUI(item.AddComponent<SelectionItem>());
             item.SetActive(true);
             return c;
         }).ToList();
@@ -353,7 +338,7 @@ public class BattleSystemsTests : EngineTest
         escapeWindow.SetActive(false);
         var escape = escapeWindow.AddComponent<EscapeWindowManager>();
         BootScene.SetField(escape, "_yesNoWindow", Window("YesNo", 2));
-        Fill(escape);
+        BattleScene.FillUI(escape);
         escapeWindow.SetActive(true);
         var adventure = AdventureInfomation.CurrentAdventureInfomation;
 
@@ -618,14 +603,14 @@ public class BattleSystemsTests : EngineTest
             go.SetActive(false);
             var manager = go.AddComponent<UsingItemInBattleSceneManager>();
             BootScene.SetField(manager, "_consumablesWindow", Window("ConsumablesWindow", 10));
-            Fill(manager);
+            BattleScene.FillUI(manager);
             go.SetActive(true);
         });
         UnityEngine.SceneManagement.SceneManager.RegisterScene("ItemTargetSelectInBattleScene", () =>
         {
             var go = new GameObject("ItemTargetSelectInBattleSceneManager");
             go.SetActive(false);
-            Fill(go.AddComponent<ItemTargetSelectInBattleSceneManager>());
+            BattleScene.FillUI(go.AddComponent<ItemTargetSelectInBattleSceneManager>());
             go.SetActive(true);
         });
     }

@@ -33,6 +33,6 @@ public abstract class EngineTest : IDisposable
         EngineLoop.Step();
     }
 
-    protected static T Field<T>(object target, string name)
+    public static T Field<T>(object target, string name)
         => (T)target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(target);
 }

@@ -19,7 +19,7 @@ public class ItemTests : EngineTest
         _window = MenuScreenParts.Window(root.transform, 10, 1);
         _explain1 = MenuScreenParts.Text(root.transform);
         _explain2 = MenuScreenParts.Text(root.transform);
-        var manager = MenuScreenParts.Add<UsingItemSceneManager>(root,
+        var manager = FrameParts.AddInspected<UsingItemSceneManager>(root,
             ("_consumablesWindow", _window), ("_firstLineExplainText", _explain1), ("_secondLineExplainText", _explain2));
         root.SetActive(true);
         return manager;

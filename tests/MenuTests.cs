@@ -39,12 +39,6 @@ internal static class MenuScreenParts
         return go;
     }
 
-    public static T Add<T>(GameObject go, params (string field, object value)[] fields) where T : Component
-    {
-        var c = go.AddComponent<T>();
-        foreach (var (field, value) in fields) BootScene.SetField(c, field, value);
-        return c;
-    }
 
     public static TextMeshProUGUI Text(Transform parent, string name = "Text") => Child(parent, name).AddComponent<TextMeshProUGUI>();
     public static Image Image(Transform parent, string name = "Image") => Child(parent, name).AddComponent<Image>();
@@ -62,7 +56,7 @@ internal static class MenuScreenParts
             for (int c = 0; c < columns; c++)
             {
                 var cell = Child(row.transform, "Item" + c);
-                row.Items.Add(Add<SelectionItem>(cell,
+                row.Items.Add(FrameParts.AddInspected<SelectionItem>(cell,
                     ("_itemText", Text(cell.transform)), ("_subTextA", Text(cell.transform)), ("_subTextB", Text(cell.transform)),
                     ("_itemImageA", Image(cell.transform)), ("_itemImageB", Image(cell.transform)),
                     ("_SelectingImageGameObject", Child(cell.transform, "Selecting")),
@@ -70,7 +64,7 @@ internal static class MenuScreenParts
             }
             rowList.Add(row);
         }
-        return Add<SelectionItemWindow>(go, ("_rowList", rowList), ("_cancelInputEnable", true), ("_windoOpenAndCloseDurationSecond", 0f));
+        return FrameParts.AddInspected<SelectionItemWindow>(go, ("_rowList", rowList), ("_cancelInputEnable", true), ("_windoOpenAndCloseDurationSecond", 0f));
     }
 
     /// <summary>Opens the window and steps until it takes the player's input.</summary>
@@ -102,7 +96,7 @@ internal static class MenuScreenParts
             foreach (var t in new[] { "NameText", "StatusText", "CurrentHPText", "MaxHPText", "CurrentMPText", "MaxMPText" })
                 fields.Add(($"_{slot}Character{t}", Text(group.transform, t)));
         }
-        var manager = Add<ItemTargetSelectSceneManager>(root, fields.ToArray());
+        var manager = FrameParts.AddInspected<ItemTargetSelectSceneManager>(root, fields.ToArray());
         root.SetActive(true);
         return manager;
     }
@@ -145,7 +139,7 @@ public class MenuTests : EngineTest
             var panel = MenuScreenParts.Child(root.transform, "Member" + i);
             var fields = PanelTexts.Select(f => (f, (object)MenuScreenParts.Text(panel.transform, f)))
                 .Append(("_menuWindow", _menu)).Append(("_characterImage", MenuScreenParts.Image(panel.transform))).ToArray();
-            _panels[i] = MenuScreenParts.Add<MenberInfoInMenu>(panel, fields);
+            _panels[i] = FrameParts.AddInspected<MenberInfoInMenu>(panel, fields);
         }
         BootScene.SetField(_menu, "_selectionItemWindow", commands);
         BootScene.SetField(_menu, "_menberInfoWindow_Index0", _panels[0]);
@@ -162,7 +156,7 @@ public class MenuTests : EngineTest
     static TilemapFieldManager FieldIn(PICommonConstants.AreaID area)
     {
         var go = MenuScreenParts.Root("TilemapFieldManager");
-        var field = MenuScreenParts.Add<TilemapFieldManager>(go, ("_areaID", area));
+        var field = FrameParts.AddInspected<TilemapFieldManager>(go, ("_areaID", area));
         field.enabled = false; // only its area is read here; the field itself does not run
         go.SetActive(true);
         return field;

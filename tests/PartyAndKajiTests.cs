@@ -26,7 +26,7 @@ public class PartyAndKajiTests : EngineTest
             fields.Add(("_kajiPointText", MenuScreenParts.Text(root.transform)));
             fields.Add(("_needPointText", _needPoints));
         }
-        var manager = MenuScreenParts.Add<T>(root, fields.ToArray());
+        var manager = FrameParts.AddInspected<T>(root, fields.ToArray());
         root.SetActive(true);
         return manager;
     }

@@ -19,7 +19,7 @@ public class ShopTests : EngineTest
         _explain2 = MenuScreenParts.Text(root.transform);
         _owned = MenuScreenParts.Text(root.transform);
         _money = MenuScreenParts.Text(root.transform);
-        var shop = MenuScreenParts.Add<ItemShopSceneManager>(root, ("_consumablesWindow", _window), ("_firstLineExplainText", _explain1),
+        var shop = FrameParts.AddInspected<ItemShopSceneManager>(root, ("_consumablesWindow", _window), ("_firstLineExplainText", _explain1),
             ("_secondLineExplainText", _explain2), ("_possessionNumText", _owned), ("_possessionMoneyText", _money));
         root.SetActive(true);
         shop.SetupConsumablesWindow();
