@@ -38,11 +38,6 @@ namespace Cysarex
 
         public Sprite CharacterSprite => _characterSprite;
 
-        /// <summary>
-        /// The page's lines in display order. A null entry is shown as an empty line.
-        /// </summary>
-        public List<string> LineTextList => _lineTextList;
-
 
         //
         // publicメソッド

@@ -1,8 +1,7 @@
 // Stand-in for ClockStone Audio Toolkit (AudioController, AudioObject, AudioCategory): Unity packages are not available here.
 // There is no sound device: the controller keeps track of what is playing, for how long, at which volume,
 // and which music is current. Time runs on the unscaled frame clock (audio does not follow Time.timeScale).
-// The asset's item list is not available: the host may describe items with DefineItem (category, clip length,
-// loop); an item never described plays with DefaultClipLength seconds, or loops when played as music.
+// The asset's item list is not available: music loops, any other item plays for DefaultClipLength seconds.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -100,31 +99,15 @@ namespace ClockStone
     /// the controller in a scene.</summary>
     public class AudioController : MonoBehaviour, ISingletonMonoBehaviour
     {
-        class ItemInfo
-        {
-            public string Category;
-            public float ClipLength;
-            public bool Loop;
-            public float Volume = 1f;
-        }
-
-        static readonly Dictionary<string, ItemInfo> _items = new Dictionary<string, ItemInfo>();
         static readonly Dictionary<string, AudioCategory> _categories = new Dictionary<string, AudioCategory>();
         static readonly List<AudioObject> _playing = new List<AudioObject>();
         static AudioObject _currentMusic;
         static bool _hooked;
 
-        /// <summary>Clip length in seconds given to a non-music item the host has not described.</summary>
-        public static float DefaultClipLength { get; set; } = 1f;
+        /// <summary>Seconds a non-music item plays.</summary>
+        public const float DefaultClipLength = 1f;
 
         public bool isSingletonObject => true;
-
-        /// <summary>Host's part: describes an audio item (its category, clip length in seconds, whether it loops).</summary>
-        public static void DefineItem(string audioID, string category, float clipLength, bool loop = false, float volume = 1f)
-        {
-            Hook();
-            _items[audioID] = new ItemInfo { Category = category, ClipLength = clipLength, Loop = loop, Volume = volume };
-        }
 
         /// <summary>Every sound playing now (fading ones included), oldest first.</summary>
         public static IReadOnlyList<AudioObject> PlayingObjects { get { Prune(); return _playing.ToArray(); } }
@@ -142,8 +125,6 @@ namespace ClockStone
             _playing.Clear();
             _currentMusic = null;
             _categories.Clear();
-            _items.Clear();
-            DefaultClipLength = 1f;
             // EngineLoop.Reset drops every BeforeFrame handler before calling this.
             EngineLoop.BeforeFrame -= Tick;
             EngineLoop.BeforeFrame += Tick;
@@ -177,22 +158,8 @@ namespace ClockStone
         static AudioObject Start(string audioID, bool music, float volume, float delay, float startTime)
         {
             Hook();
-            var o = new AudioObject(audioID, startTime, delay) { isMusic = music, volumeItem = volume };
-            if (_items.TryGetValue(audioID, out var info))
-            {
-                o.category = info.Category != null ? GetCategory(info.Category) : null;
-                o.clipLength = info.ClipLength;
-                o.isLooping = info.Loop;
-                o.volumeItem = volume * info.Volume;
-            }
-            else if (music)
-            {
-                o.isLooping = true;
-            }
-            else
-            {
-                o.clipLength = DefaultClipLength;
-            }
+            // Music loops; any other item plays for DefaultClipLength seconds (the clips are assets).
+            var o = new AudioObject(audioID, startTime, delay) { isMusic = music, volumeItem = volume, isLooping = music, clipLength = music ? 0f : DefaultClipLength };
             _playing.Add(o);
             return o;
         }
