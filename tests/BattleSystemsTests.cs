@@ -580,7 +580,7 @@ public class BattleSystemsTests : EngineTest
         upCamera.LoadPriset(2);                      // never saved: defaults
         Assert.Equal((0f, true), (Field<float>(upCamera, "_additionThetaFromFront"), upCamera.CameraBaseYHeadMode));
 
-        // Shadows follow their fighters on the ground and clear when they are defeated.
+        // Shadows follow their fighters on the ground, clear when they are defeated and come back on revival.
         var shadows = Object.FindObjectsOfType<CircleShadowInBattle>();
         Assert.Equal(4, shadows.Length);
         var shadow = shadows.Single(x => Field<Fighter>(x, "_sourceObject") == p);
@@ -590,6 +590,9 @@ public class BattleSystemsTests : EngineTest
         p.UpdateFighterActionTypInfo(Action.Defeated);
         EngineLoop.Step();
         Assert.Equal(Color.clear, shadow.GetComponent<SpriteRenderer>().color);
+        Consumables.UseConsumablesToFighterInBattle(PICommonConstants.ConsumablesID.Revival_HP_Half, p);
+        EngineLoop.Step();
+        Assert.Equal(0.75f, shadow.GetComponent<SpriteRenderer>().color.a);
     }
 
     // ---- issue 5: the in-battle item flow ----

@@ -371,6 +371,13 @@ public class BattleTests : EngineTest
         Assert.Equal("Revival", scene.Events.Last(e => e.fighter == alice).name);
         Assert.Equal(Fighter.FighterActionType.Standing, alice.CurrentAction);
         Assert.Equal(2, scene.Manager.GetAlivePlayerTeamFighterNum());
+
+        var guarding = scene.Enemies[1];
+        guarding.Thought.GiveCommandDoGuard();
+        BattleScene.Touch(Attack(alf, lethal), BattleScene.BodyOf(guarding));
+        Assert.Equal((0, Fighter.FighterActionType.Defeated), (guarding.CurrentHP, guarding.CurrentAction));
+        Assert.False(guarding.gameObject.activeSelf);
+        Assert.NotNull(Object.FindObjectOfType<DefeatedEffect>());
     }
 
     // ---- 7. time-fixed magic ----

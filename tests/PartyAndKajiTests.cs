@@ -74,6 +74,8 @@ public class PartyAndKajiTests : EngineTest
     public void ChoosingNoSecondCompanionMakesAPartyOfTwo()
     {
         var inf = MenuScreenParts.NewGame();
+        inf.ChangeOperationCharacterIndexNext();
+        inf.ChangeOperationCharacterIndexNext(); // Jake, the third of Alf/Alice/Jake, is operated
         var select = Build<PartyMemberSelectSceneManager>(5, 2);
         select.SetupWindowForFirstCharacterSelecting();
         MenuScreenParts.Open(_window);
@@ -87,6 +89,7 @@ public class PartyAndKajiTests : EngineTest
         select.ReflectToAdventureInfomation();
 
         Assert.Equal("2: Alf Warren None", Party(inf));
+        Assert.Equal(Member.Alf, inf.GetPartyMemberDataByIndexConsideringOperationIndex(0).PlayableCharacterID);
     }
 
     [Fact]

@@ -576,9 +576,8 @@ namespace PI
 		}
 
 		/// <summary>
-		/// Clears the second and third slots to None and sets MemberNum to 1. After this,
-		/// GetPartyMemberDataByIndexConsideringOperationIndex returns First whatever
-		/// OperationCharacterIndex holds.
+		/// Clears the second and third slots to None, sets MemberNum to 1 and makes Alf
+		/// (OperationCharacterIndex 0) the operated member again.
 		/// </summary>
 		public void SetCurrentPartyMemberOnlyAlf()
 		{
@@ -587,6 +586,7 @@ namespace PI
 			currentPartyImfomation.SecondPCharacterID = PICommonConstants.PlayableCharacterID.None;
 			currentPartyImfomation.ThirdPCharacterID = PICommonConstants.PlayableCharacterID.None;
 			currentPartyImfomation.MemberNum = 1;
+			OperationCharacterIndex = 0;
 		}
 
 		/// <summary>

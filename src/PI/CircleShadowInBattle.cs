@@ -7,6 +7,7 @@ namespace PI
         private Fighter _sourceObject;
         private static readonly float RotationY = -90.0f;
         private SpriteRenderer _spriteRenderer;
+        private Color _baseColor;
 
         private void Awake()
         {
@@ -37,6 +38,7 @@ namespace PI
                 this._spriteRenderer.color = Color.clear;
                 return;
             }
+            this._spriteRenderer.color = this._baseColor;
 
             this.gameObject.transform.position = new Vector3(
                 this._sourceObject.transform.position.x, 
@@ -49,7 +51,7 @@ namespace PI
             // LateUpdate reads this without a null check, so Setup must run first.
             this._sourceObject = sourceObject;
             this.gameObject.SetActive(true);
-            this._spriteRenderer.color = new Color(_spriteRenderer.color.r, _spriteRenderer.color.g, _spriteRenderer.color.b, baseAlphaValue);
+            this._spriteRenderer.color = this._baseColor = new Color(_spriteRenderer.color.r, _spriteRenderer.color.g, _spriteRenderer.color.b, baseAlphaValue);
             // Multiplies the current scale, so repeated Setup calls compound: scale 2 with ratio
             // 0.5 gives 1, then 0.5.
             this.gameObject.transform.localScale = new Vector3(

@@ -863,10 +863,8 @@ namespace PI
 		/// </summary>
 		public void ReceiveAttackOnGuard(int damage)
 		{
-			if (ReduceHP(damage))
-			{
-				CustomEvent.Trigger(this.gameObject, FighterActionType.Defeated.ToString());
-			}
+			// 仰け反りなしで受けるので、倒れた時の処理は通常の被弾と同じ
+			ReceiveAttack(damage, 0f);
 		}
 
 
