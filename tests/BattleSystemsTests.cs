@@ -570,6 +570,16 @@ public class BattleSystemsTests : EngineTest
         Assert.Equal(expected.x, upCamera.transform.position.x, 3);
         Assert.Equal(expected.z, upCamera.transform.position.z, 3);
         Assert.Equal(e[1].GetGazingPointFromOthers().transform.position.y - 0.2f, upCamera.transform.position.y, 3);
+        // Mouse mode: a 40 px right and 20 px up drag with both buttons held orbits by 0.4 rad and pitches by 2 degrees.
+        upCamera.MouseOperationModeEnabled = true;
+        var (theta, pitch) = (Field<float>(upCamera, "_additionThetaFromFront"), Field<float>(upCamera, "_angleEulerX"));
+        EngineLoop.SetKeys(KeyCode.Mouse0, KeyCode.Mouse1);
+        Input.mousePosition += new Vector3(40, 20, 0);
+        EngineLoop.Step();
+        EngineLoop.SetKeys();
+        upCamera.MouseOperationModeEnabled = false;
+        Assert.Equal(theta - 0.4f, Field<float>(upCamera, "_additionThetaFromFront"), 4);
+        Assert.Equal(pitch - 2f, Field<float>(upCamera, "_angleEulerX"), 4);
         upCamera.SetCameraPositionTargetBack();
         upCamera.SetCameraBaseYHeadMode(false);
         upCamera.RegisterPriset(1);

@@ -392,9 +392,8 @@ public class BattleTests : EngineTest
         magicPrefab.AddComponent<BoxCollider>();
         magicPrefab.AddComponent<HurtBox>();
         magicPrefab.transform.localPosition = new Vector3(0, 0.8f, 0);
+        magicPrefab.AddComponent<Animator>(); // its default state, one second long, ends the spell's window
         var magicObject = magicPrefab.AddComponent<TimeFixedMagicObject>();
-        BootScene.SetField(magicObject, "ProcessingFinishIfAnimatorFinished", false);
-        BootScene.SetField(magicObject, "_validDuration", 0.5f);
         magicObject.AdditionTargetPositionY = true;
         magicObject.MovesAttackData = new MovesAttackData { Power = 100 };
         Addressables.Register("TimeFixedMagic_2", magicPrefab);
@@ -409,6 +408,7 @@ public class BattleTests : EngineTest
         var m = scene.Manager;
         Fighter caster = scene.Party[0], ally = scene.Party[1], enemy = scene.Enemies[0];
         var light = lightObject.GetComponent<Light>();
+        EngineLoop.Step(90); // the battle has run a while before the spell
 
         m.StartTimeFixedMagic(caster, 2);
         Assert.True(m.NowProcessing);
@@ -422,7 +422,7 @@ public class BattleTests : EngineTest
         BattleScene.Touch(magic.HurtBox, BattleScene.BodyOf(enemy));
         Assert.InRange(1000 - enemy.CurrentHP, 2 * Range(caster, enemy, 100).min, 2 * Range(caster, enemy, 100).max);
 
-        EngineLoop.Step(29);
+        EngineLoop.Step(59);
         Assert.False(m.IsTimeFixedMagicFinished());
         EngineLoop.Step(2);
         Assert.True(m.IsTimeFixedMagicFinished());

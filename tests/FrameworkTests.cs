@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using ClockStone;
 using Cysarex;
@@ -313,6 +314,11 @@ public class FrameworkTests : EngineTest
         var voice = AudioPlayer.PlayVoice("Voice_Alice");
         Assert.True(AudioController.IsPlaying(AudioPlayer.CursorMovingSoundKey));
         Assert.True(voice.IsPlaying());
+        var (current, se) = (AudioController.GetCurrentMusic(), AudioController.PlayingObjects.First(o => o.audioID == AudioPlayer.CursorMovingSoundKey));
+        AudioPlayer.SetMusicVolume(0.3f);
+        Assert.Equal((0.3f, 1f), (current.volume, se.volume));
+        AudioPlayer.SetSFXVolume(0.5f);
+        Assert.Equal(0.5f, se.volume);
         AudioPlayer.StopMusic(0f);
         Assert.False(AudioPlayer.IsPlayingMusic());
         Assert.True(voice.IsPlaying());
@@ -509,6 +515,9 @@ public class FrameworkTests : EngineTest
         Assert.Equal(1f, scroll.normalizedPosition.y);
         Press(5, KeyCode.S);
         Assert.Equal(0f, scroll.normalizedPosition.y);
+        scroll.normalizedPosition = new Vector2(0.6f, 0.0002f);
+        Press(1, KeyCode.DownArrow);
+        Assert.Equal(Vector2.zero, scroll.normalizedPosition); // the scene's own reset puts x back too
     }
 
     // ---- 16. Debug overlay and recording camera ----
@@ -552,8 +561,14 @@ public class FrameworkTests : EngineTest
         var camera = recorder.GetComponent<Camera>();
         Assert.NotNull(camera);
         Assert.Same(camera, Field<Camera>(recorder, "_camera"));
-        EngineLoop.SendMessage(recorder, "OnPreRender");
-        camera.targetTexture = new RenderTexture(64, 64, 0);
-        EngineLoop.SendMessage(recorder, "OnPreRender");
+        EngineLoop.Step();
+        Assert.Equal(((RenderTexture)null, true, true, Color.clear), GL.LastClear); // the screen
+        var texture = camera.targetTexture = new RenderTexture(64, 64, 0);
+        EngineLoop.Step();
+        Assert.Equal((texture, true, true, Color.clear), GL.LastClear);
+        recorder.ClearOnPreRender = false;
+        camera.targetTexture = null;
+        EngineLoop.Step();
+        Assert.Same(texture, GL.LastClear.Value.target);
     }
 }

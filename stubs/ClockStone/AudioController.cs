@@ -1,7 +1,8 @@
 // Stand-in for ClockStone Audio Toolkit (AudioController, AudioObject, AudioCategory): Unity packages are not available here.
 // There is no sound device: the controller keeps track of what is playing, for how long, at which volume,
 // and which music is current. Time runs on the unscaled frame clock (audio does not follow Time.timeScale).
-// The asset's item list is not available: music loops, any other item plays for DefaultClipLength seconds.
+// The asset's item list is not available: music loops in the "Music" category, any other item plays for
+// DefaultClipLength seconds in the "SFX" category.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -159,7 +160,7 @@ namespace ClockStone
         {
             Hook();
             // Music loops; any other item plays for DefaultClipLength seconds (the clips are assets).
-            var o = new AudioObject(audioID, startTime, delay) { isMusic = music, volumeItem = volume, isLooping = music, clipLength = music ? 0f : DefaultClipLength };
+            var o = new AudioObject(audioID, startTime, delay) { isMusic = music, volumeItem = volume, isLooping = music, clipLength = music ? 0f : DefaultClipLength, category = GetCategory(music ? "Music" : "SFX") };
             _playing.Add(o);
             return o;
         }

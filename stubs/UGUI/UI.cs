@@ -62,8 +62,8 @@ namespace UnityEngine.UI
         public virtual float value { get => m_Value; set => m_Value = Mathf.Clamp(value, m_MinValue, m_MaxValue); }
     }
 
-    /// <summary>A scroll view. The scroll position is kept normalized: 0 is the left/bottom end and
-    /// 1 the right/top end; each axis is clamped to 0..1 like a clamped ScrollRect.</summary>
+    /// <summary>A scroll view. The scroll position is normalized: 0 is the left/bottom end and
+    /// 1 the right/top end; the setter keeps the value as given (bounds are the caller's part).</summary>
     [DisallowMultipleComponent]
     [RequireComponent(typeof(RectTransform))]
     public class ScrollRect : UIBehaviour
@@ -73,7 +73,7 @@ namespace UnityEngine.UI
         public Vector2 normalizedPosition
         {
             get => m_NormalizedPosition;
-            set => m_NormalizedPosition = new Vector2(Mathf.Clamp01(value.x), Mathf.Clamp01(value.y));
+            set => m_NormalizedPosition = value;
         }
         public float horizontalNormalizedPosition
         {

@@ -1,5 +1,6 @@
 // Stand-in for Unity's built-in components and assets (physics, animation, rendering, audio, UI canvas,
-// events). Unity is not available here: physics, rendering and animation are not simulated. Components
+// events). Unity is not available here: physics, rendering and animation are not simulated (rendering keeps
+// only its active target and last clear; an Animator's state clock runs from Play or from being enabled). Components
 // hold the values set on them (Animator.CrossFade records the state it was given, Rigidbody.AddForce adds
 // to velocity); collision and trigger callbacks are called by the host or a test.
 using System;
@@ -11,7 +12,12 @@ namespace UnityEngine
     public partial class Sprite : Object { public Texture2D texture { get; set; } public Rect rect { get; set; } }
     public partial class Texture : Object { public int width { get; set; } public int height { get; set; } }
     public partial class Texture2D : Texture { public Texture2D(int width, int height) { this.width = width; this.height = height; } }
-    public partial class RenderTexture : Texture { public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; } }
+    public partial class RenderTexture : Texture
+    {
+        public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; }
+        /// <summary>The target that rendering and GL.Clear act on; null is the screen.</summary>
+        public static RenderTexture active { get; set; }
+    }
     public partial class Material : Object { public Color color { get; set; } = Color.white; public Material(Material source) { color = source.color; } public Material() { } }
     public partial class Mesh : Object { }
     public partial class Shader : Object { }
@@ -218,7 +224,7 @@ namespace UnityEngine
         readonly Dictionary<int, float> _floats = new Dictionary<int, float>();
         readonly Dictionary<int, bool> _bools = new Dictionary<int, bool>();
         readonly Dictionary<HumanBodyBones, Transform> _bones = new Dictionary<HumanBodyBones, Transform>();
-        /// <summary>The state last given to Play or CrossFade (its name), and when.</summary>
+        /// <summary>The state last given to Play or CrossFade (its name); it or the default state started when the clock below was set.</summary>
         public string CurrentStateName { get; private set; }
         float _stateStartTime;
         public float speed { get; set; } = 1;
@@ -231,6 +237,8 @@ namespace UnityEngine
         public float LookAtWeight { get; private set; }
 
         public static int StringToHash(string name) => name == null ? 0 : StringComparer.Ordinal.GetHashCode(name) & 0x7fffffff ^ name.Length;
+        /// <summary>The default state starts playing when the Animator is enabled.</summary>
+        void OnEnable() => _stateStartTime = Time.time;
         public void Play(string stateName) => Play(stateName, -1, 0);
         public void Play(string stateName, int layer) => Play(stateName, layer, 0);
         public void Play(string stateName, int layer, float normalizedTime) { CurrentStateName = stateName; _stateStartTime = Time.time; }
@@ -351,9 +359,14 @@ namespace UnityEngine
         public static Event current { get; internal set; }
         public Vector2 mousePosition { get; set; }
     }
-    /// <summary>Rendering calls: there is no GPU here, so they record nothing.</summary>
-    public static partial class Graphics { public static void SetRenderTarget(RenderTexture rt) { } }
-    public static partial class GL { public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { } }
+    /// <summary>Rendering calls: there is no GPU here, so they keep the renderer's state a caller can read, the active target and the last clear.</summary>
+    public static partial class Graphics { public static void SetRenderTarget(RenderTexture rt) => RenderTexture.active = rt; }
+    public static partial class GL
+    {
+        /// <summary>The last clear: the target it acted on (null for the screen), whether depth and colour were cleared, and the colour.</summary>
+        public static (RenderTexture target, bool depth, bool color, Color backgroundColor)? LastClear { get; internal set; }
+        public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) => LastClear = (RenderTexture.active, clearDepth, clearColor, backgroundColor);
+    }
     public partial class GUISkin { public GUIStyle label { get; } = new GUIStyle(); public GUIStyle box { get; } = new GUIStyle(); }
     public static partial class GUILayout
     {

@@ -1,6 +1,7 @@
 // Stand-in for the Unity player's frame loop, Time, Input, Debug, Application and Screen.
 // Unity is not available here: EngineLoop is what the host (or a test) calls to play the player's part:
-// Step() runs one frame (Start, FixedUpdate, Update, LateUpdate, OnGUI, end-of-frame destruction),
+// Step() runs one frame (Start, FixedUpdate, Update, the animators' IK pass, LateUpdate, the cameras' OnPreRender,
+// OnGUI, end-of-frame destruction),
 // SetKeys() says which keys are held during the next frame, Reset() clears every object and scene.
 using System;
 using System.Collections.Generic;
@@ -142,6 +143,9 @@ namespace UnityEngine
                     foreach (var c in animator.gameObject.ComponentList.ToArray()) if (Runs(c)) SendMessage(c, "OnAnimatorIK", 0);
                 }
                 foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "LateUpdate");
+                // The render step: the components on each enabled camera's object get OnPreRender before it renders.
+                foreach (var camera in components.OfType<Camera>().Where(Runs))
+                    foreach (var c in camera.gameObject.ComponentList.ToArray()) if (Runs(c)) SendMessage(c, "OnPreRender");
                 AfterFrame?.Invoke();
                 Event.current = new Event { mousePosition = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y) };
                 foreach (var c in components) if (c._started && Runs(c)) SendMessage((object)c, "OnGUI");
@@ -178,6 +182,8 @@ namespace UnityEngine
             _fixedTime = 0;
             Input.SetHeld();
             Input.NextFrame();
+            RenderTexture.active = null;
+            GL.LastClear = null;
         }
 
         /// <summary>Stand-in packages clear their own state here when the loop is reset.</summary>
@@ -236,7 +242,9 @@ namespace UnityEngine
         /// <summary>Mouse wheel movement for the next frame (the host's part).</summary>
         public static Vector2 NextScrollDelta { get; set; }
         public static Vector2 mouseScrollDelta { get; private set; }
+        /// <summary>Where the mouse is; the host or a test moves it before a frame.</summary>
         public static Vector3 mousePosition { get; set; }
+        static Vector3 _mouseDelta, _lastMousePosition;
         internal static void SetHeld(params KeyCode[] keys) => _next = new HashSet<KeyCode>(keys);
         internal static void NextFrame()
         {
@@ -244,6 +252,8 @@ namespace UnityEngine
             _held = new HashSet<KeyCode>(_next);
             mouseScrollDelta = NextScrollDelta;
             NextScrollDelta = Vector2.zero;
+            _mouseDelta = mousePosition - _lastMousePosition;
+            _lastMousePosition = mousePosition;
         }
         public static bool GetKey(KeyCode key) => _held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => _held.Contains(key) && !_previous.Contains(key);
@@ -253,11 +263,11 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
         public static bool anyKey => _held.Count > 0;
         public static bool anyKeyDown => _held.Except(_previous).Any();
-        /// <summary>The input manager's default axes: Horizontal/Vertical from the arrow and WASD keys, Mouse ScrollWheel from the wheel.</summary>
+        /// <summary>The input manager's default mouse axes (sensitivity 0.1): Mouse X/Y from the mouse's movement since the last frame, Mouse ScrollWheel from the wheel.</summary>
         public static float GetAxis(string axisName) => axisName switch
         {
-            "Horizontal" => (GetKey(KeyCode.RightArrow) || GetKey(KeyCode.D) ? 1 : 0) - (GetKey(KeyCode.LeftArrow) || GetKey(KeyCode.A) ? 1 : 0),
-            "Vertical" => (GetKey(KeyCode.UpArrow) || GetKey(KeyCode.W) ? 1 : 0) - (GetKey(KeyCode.DownArrow) || GetKey(KeyCode.S) ? 1 : 0),
+            "Mouse X" => _mouseDelta.x * 0.1f,
+            "Mouse Y" => _mouseDelta.y * 0.1f,
             "Mouse ScrollWheel" => mouseScrollDelta.y * 0.1f,
             _ => 0,
         };
