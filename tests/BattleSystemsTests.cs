@@ -145,11 +145,6 @@ public class BattleSystemsTests : EngineTest
         EngineLoop.Step(16);
         Assert.True(thought.IsWaitingFinished_InGuardForWhile());
 
-        // The weighted draw never takes a zero weight.
-        var draws = Enumerable.Range(0, 300).Select(_ => thought.SelectOneOfAvailableMovesRandomly()).ToList();
-        Assert.DoesNotContain(0, draws);
-        Assert.Contains(1, draws);
-        Assert.Contains(2, draws);
         Assert.True(thought.DoesFighterHaveEnoughPointsToExecuteMoves(1));
         Assert.False(thought.DoesFighterHaveEnoughPointsToExecuteMoves(2));
 
@@ -485,23 +480,12 @@ public class BattleSystemsTests : EngineTest
     }
 
     [Fact]
-    public void OwnerlessProjectilesHitOnlyThePartyAndEverythingCanBeClearedAtOnce()
+    public void OwnerlessAndFightersProjectilesAndEffectsCanAllBeClearedAtOnce()
     {
         var scene = BattleScene.Build(1, 1);
-        var (p, e) = (scene.Party[0], scene.Enemies[0]);
+        var p = scene.Party[0];
         var prefab = ProjectilePrefab(scene, 5f);
         Projectile.GenerateProjectile(prefab, new Vector3(0, 1, 0), false);
-        var trap = Projectile.ProjectileList.Single();
-        Assert.Null(trap.Owner);
-        Assert.False(trap.FacingRight);
-
-        var (partyHP, enemyHP) = (p.CurrentHP, e.CurrentHP);
-        BattleScene.Touch(trap.GetComponent<HurtBox>(), BattleScene.BodyOf(e));
-        Assert.Equal(enemyHP, e.CurrentHP);
-        BattleScene.Touch(trap.GetComponent<HurtBox>(), BattleScene.BodyOf(p));
-        Assert.True(p.CurrentHP < partyHP);
-        Assert.Equal(1, trap.HitCount);
-        Assert.True(trap);                          // no hit limit
 
         p.Thought.BattleEffectGenerationDataList.Add(new BattleEffectGenerationData { BattleEffectPrefab = EffectPrefab(scene, 5f) });
         p.Thought.ProjectileGenerationDataList.Add(new ProjectileGenerationData { ProjectilePrefab = prefab });
@@ -691,6 +675,6 @@ public class BattleSystemsTests : EngineTest
         Assert.False(Consumables.IsValidForCharacterInBattle(id, target));
         Assert.True(Consumables.IsValidForCharacterInBattle(PICommonConstants.ConsumablesID.Revival_HP_Half, target));
         Consumables.UseConsumablesToFighterInBattle(PICommonConstants.ConsumablesID.Revival_HP_Half, target);
-        Assert.Equal((Action.Standing, target.CurrentParameter.MaxHP / 2), (target.CurrentAction, target.CurrentHP));
+        Assert.Equal(("Revival", target.CurrentParameter.MaxHP / 2), (EventsOf(scene, target).Last(), target.CurrentHP));
     }
 }

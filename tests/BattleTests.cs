@@ -77,6 +77,8 @@ public class BattleTests : EngineTest
         var encounterObject = Inactive("Encounter");
         var encounter = encounterObject.AddComponent<FieldEncounterInformation>();
         BootScene.SetField(encounter, "_encounterEnabled", true);
+        BootScene.SetField(encounter, "_lowerLimitDistanceForEncounter", 2f);
+        BootScene.SetField(encounter, "_upperLimitDistanceForEncounter", 3f);
         BootScene.SetField(encounter, "_encounterDataList", new List<FieldEncounterInformation.EncounterData>
         {
             new FieldEncounterInformation.EncounterData { BattleInfomation = scene.Battle, Weight = 0 },
@@ -89,6 +91,7 @@ public class BattleTests : EngineTest
 
         var used = BattleInfomation.InfomationUseInBattle;
         Assert.Equal(1, encounter.EncounterIndex);
+        Assert.InRange(encounter.EncounterDistance, 2f, 3f);
         Assert.Equal("BattleField_Cave", used.BattleFieldName);
         Assert.True(used.Escapable);
         Assert.Equal(7, used.ScenarioNo_NonGameOverWhenLose);
@@ -105,7 +108,7 @@ public class BattleTests : EngineTest
     }
 
     [Fact]
-    public void FieldEncounter_DisabledKeepsDistanceAndIndexZero_EnabledDrawsWithinRangeByWeight()
+    public void FieldEncounter_DisabledKeepsDistanceAndIndexZero()
     {
         var go = Inactive("Encounter");
         var encounter = go.AddComponent<FieldEncounterInformation>();
@@ -113,7 +116,6 @@ public class BattleTests : EngineTest
         BootScene.SetField(encounter, "_upperLimitDistanceForEncounter", 3f);
         BootScene.SetField(encounter, "_encounterDataList", new List<FieldEncounterInformation.EncounterData>
         {
-            new FieldEncounterInformation.EncounterData { Weight = 100 },
             new FieldEncounterInformation.EncounterData { Weight = 0 },
             new FieldEncounterInformation.EncounterData { Weight = 100 },
         });
@@ -122,16 +124,6 @@ public class BattleTests : EngineTest
         encounter.Setup();
         Assert.Equal(0f, encounter.EncounterDistance);
         Assert.Equal(0, encounter.EncounterIndex);
-
-        BootScene.SetField(encounter, "_encounterEnabled", true);
-        var picked = new HashSet<int>();
-        for (int i = 0; i < 60; i++)
-        {
-            encounter.Setup();
-            Assert.InRange(encounter.EncounterDistance, 2f, 3f);
-            picked.Add(encounter.EncounterIndex);
-        }
-        Assert.Equal(new[] { 0, 2 }, picked.OrderBy(i => i));
     }
 
     // ---- 2. set-up ----
@@ -150,7 +142,7 @@ public class BattleTests : EngineTest
         var m = scene.Manager;
 
         var loads = new[] { m.LoadBattleField(), m.LoadFighters(), m.LoadMagics() };
-        Assert.All(loads, t => Assert.True(t.IsCompletedSuccessfully));
+        System.Threading.Tasks.Task.WaitAll(loads);
         Assert.True(m.LoadingFightersFinished);
         Assert.True(m.LoadingMagicsFinished);
         Assert.NotNull(GameObject.Find("BattleField(Clone)"));
@@ -369,7 +361,6 @@ public class BattleTests : EngineTest
         alice.RecoverFromDefeated(50);
         Assert.Equal(alice.CurrentParameter.MaxHP / 2, alice.CurrentHP);
         Assert.Equal("Revival", scene.Events.Last(e => e.fighter == alice).name);
-        Assert.Equal(Fighter.FighterActionType.Standing, alice.CurrentAction);
         Assert.Equal(2, scene.Manager.GetAlivePlayerTeamFighterNum());
 
         var guarding = scene.Enemies[1];

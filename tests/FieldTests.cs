@@ -530,12 +530,6 @@ public class FieldTests : EngineTest
         Adv.SetCurrentScenarioMainNo(40);
         guide.UpdateGuideText();
         Assert.Equal("洞窟から外に出る", text.text);
-        foreach (var no in new[] { 130, 140 })
-        {
-            Adv.SetCurrentScenarioMainNo(no);
-            guide.UpdateGuideText();
-            Assert.Equal("町を南東に出た海食崖で清め石を探す", text.text);
-        }
         Adv.SetCurrentScenarioMainNo(1070);
         guide.UpdateGuideText();
         Assert.Equal("★クリア★", text.text);

@@ -264,35 +264,6 @@ public class FrameworkTests : EngineTest
         Assert.Equal(SimpleFadeManager.State.FadeOutEnd, fade.CurrentState);
     }
 
-    // ---- 4. Sub-scene swap ----
-
-    [Fact]
-    public void SubSceneSwapUnloadsTheCurrentSceneFirstAndRefusesRequestsMidSwap()
-    {
-        FrameParts.Boot();
-        bool titleLoadedWhenFieldLoads = true;
-        SceneManager.RegisterScene("TitleScene", () => new GameObject("TitleRoot"));
-        SceneManager.RegisterScene("FieldScene", () =>
-        {
-            titleLoadedWhenFieldLoads = SceneManager.GetSceneByName("TitleScene").isLoaded;
-            new GameObject("FieldRoot");
-        });
-        var manager = Level2SceneManager.Instance;
-        manager.LoadSceneAsFirstScene("TitleScene");
-        Assert.NotNull(GameObject.Find("TitleRoot"));
-
-        Assert.True(manager.LoadSceneAsync("FieldScene"));
-        Assert.False(manager.LoadSceneAsync("MenuScene"));
-        EngineLoop.Step();
-        Assert.Null(GameObject.Find("TitleRoot"));
-        Assert.False(manager.LoadSceneAsync("MenuScene"));
-        EngineLoop.Step(2);
-        Assert.NotNull(GameObject.Find("FieldRoot"));
-        Assert.False(titleLoadedWhenFieldLoads);
-        Assert.False(SceneManager.GetSceneByName("MenuScene").isLoaded);
-        Assert.True(manager.LoadSceneAsync("MenuScene"));
-    }
-
     // ---- 5. Sound ----
 
     [Fact]
@@ -443,26 +414,6 @@ public class FrameworkTests : EngineTest
         EngineLoop.Step(10);
         Assert.True(scaled);
         Assert.False(unscaled);
-    }
-
-    // ---- 13. Screen setup ----
-
-    [Fact]
-    public void ApplicationSetupSetsFrameRateAndResolution()
-    {
-        Application.targetFrameRate = -1;
-        Screen.SetResolution(1920, 1080, true);
-        try
-        {
-            ApplicationInfomation.Setup();
-            Assert.Equal(30, Application.targetFrameRate);
-            Assert.Equal((1280, 720, false), (Screen.width, Screen.height, Screen.fullScreen));
-        }
-        finally
-        {
-            Application.targetFrameRate = -1;
-            Screen.SetResolution(1920, 1080, false);
-        }
     }
 
     // ---- 14. Config ----

@@ -19,7 +19,7 @@ public class HostTests : EngineTest
 
         Assert.False(ConfigSceneManager.LightworkSettingA);
         ConfigSceneManager.LightworkSettingA = true;
-        Assert.Equal(30, Application.targetFrameRate);
+        Assert.Equal((30, 1280, 720, false), (Application.targetFrameRate, Screen.width, Screen.height, Screen.fullScreen));
         Assert.True(SceneManager.GetSceneByName("TitleScene").isLoaded);
         Assert.Equal(4, Time.frameCount);
 
@@ -28,7 +28,9 @@ public class HostTests : EngineTest
         SceneManager.sceneUnloaded += scene => events.Add("unload " + scene.name);
         Assert.True(Level2SceneManager.Instance.LoadSceneAsync("FieldScene_Town"));
         Assert.False(Level2SceneManager.Instance.LoadSceneAsync("MenuScene"));
-        EngineLoop.Step(4);
+        EngineLoop.Step();
+        Assert.False(Level2SceneManager.Instance.LoadSceneAsync("MenuScene"));
+        EngineLoop.Step(3);
         Assert.Equal(new[] { "unload TitleScene", "load FieldScene_Town" }, events);
         Assert.True(Level2SceneManager.Instance.LoadSceneAsync("TitleScene"));
     }

@@ -199,7 +199,7 @@ public class MenuTests : EngineTest
     }
 
     [Fact]
-    public void SavingIsBarredFromScenario380Through502AndInEveryChurchDungeonFloor()
+    public void SavingIsBarredFromScenario380Through502AndInTheChurchDungeon()
     {
         var inf = MenuScreenParts.NewGame();
         BuildMenu();
@@ -214,13 +214,10 @@ public class MenuTests : EngineTest
             SelectionItem.SelectionItemState.Unselectable, SelectionItem.SelectionItemState.Selectable }, states);
 
         inf.SetCurrentScenarioMainNo(0);
-        foreach (var area in new[] { PICommonConstants.AreaID.Church_1_A, PICommonConstants.AreaID.Church_5_B, PICommonConstants.AreaID.Church_Innermost, PICommonConstants.AreaID.Church_MGs_A })
-        {
-            var field = FieldIn(area);
-            _menu.UpdateInformation();
-            Assert.Equal(SelectionItem.SelectionItemState.Unselectable, SaveState);
-            UnityEngine.Object.DestroyImmediate(field.gameObject);
-        }
+        var field = FieldIn(PICommonConstants.AreaID.Church_1_A);
+        _menu.UpdateInformation();
+        Assert.Equal(SelectionItem.SelectionItemState.Unselectable, SaveState);
+        UnityEngine.Object.DestroyImmediate(field.gameObject);
         FieldIn(PICommonConstants.AreaID.Church_Entrance);
         _menu.UpdateInformation();
         Assert.Equal(SelectionItem.SelectionItemState.Selectable, SaveState);

@@ -39,25 +39,8 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
         internal AsyncOperationHandle(AddressableOperation<TObject> operation) { _operation = operation; }
 
-        public bool IsValid() => _operation != null;
-        public bool IsDone => _operation != null && _operation.Status != AsyncOperationStatus.None;
         public AsyncOperationStatus Status => _operation?.Status ?? AsyncOperationStatus.None;
         public TObject Result => _operation != null ? _operation.Result : default;
         public Task<TObject> Task => _operation?.Source.Task ?? System.Threading.Tasks.Task.FromResult(default(TObject));
-
-        /// <summary>Called once the operation is done; a callback added after that runs at once.</summary>
-        public event Action<AsyncOperationHandle<TObject>> Completed
-        {
-            add
-            {
-                if (_operation == null || value == null) return;
-                if (IsDone) value(this);
-                else _operation.Completed += value;
-            }
-            remove
-            {
-                if (_operation != null) _operation.Completed -= value;
-            }
-        }
     }
 }

@@ -1,7 +1,7 @@
-// Stand-in for Chronos (Timekeeper, GlobalClock, LocalClock, Timeline): Unity packages are not available here.
-// Clocks form a tree by key: a clock's timeScale is 0 while paused, else its localTimeScale blended with its
-// parent's timeScale. A Timeline follows its global clock (by key, looked up on the Timekeeper) or the LocalClock
-// on its own GameObject; its deltaTime is Unity's Time.deltaTime times that time scale.
+// Stand-in for Chronos (Timekeeper, GlobalClock, Timeline): Unity packages are not available here.
+// Clocks form a tree by key: a clock's timeScale is 0 while paused, else its parent's (1 at the root).
+// A Timeline follows its global clock (by key, looked up on the Timekeeper; the game uses Global mode only);
+// its deltaTime is Unity's Time.deltaTime times that time scale.
 // The enums, delegates and interfaces are in src/Chronos.
 using System;
 using System.Collections.Generic;
@@ -16,35 +16,19 @@ namespace Chronos
 
     public abstract class Clock : MonoBehaviour
     {
-        public float localTimeScale = 1f;
         public bool paused;
         /// <summary>Key of the global clock this one follows; null or empty for none.</summary>
         public string parentKey;
-        public ClockBlend parentBlend = ClockBlend.Multiplicative;
 
         public GlobalClock parent => string.IsNullOrEmpty(parentKey) ? null : Timekeeper.instance.Clock(parentKey);
 
-        public float timeScale
-        {
-            get
-            {
-                if (paused) return 0f;
-                var p = parent;
-                if (p == null) return localTimeScale;
-                return parentBlend == ClockBlend.Additive ? localTimeScale + p.timeScale : localTimeScale * p.timeScale;
-            }
-        }
+        public float timeScale => paused ? 0f : parent != null ? parent.timeScale : 1f;
     }
 
     /// <summary>A clock named by key, kept on the Timekeeper's GameObject.</summary>
     public class GlobalClock : Clock
     {
         public string key;
-    }
-
-    /// <summary>A clock for the Timeline on the same GameObject (TimelineMode.Local).</summary>
-    public class LocalClock : Clock
-    {
     }
 
     /// <summary>Holds the global clocks (components on its own GameObject).</summary>
@@ -72,8 +56,6 @@ namespace Chronos
         {
             if (ReferenceEquals(_instance, this)) _instance = null;
         }
-
-        public IEnumerable<GlobalClock> clocks => GetComponents<GlobalClock>();
 
         public bool HasClock(string key) => Find(key) != null;
 
@@ -107,16 +89,7 @@ namespace Chronos
         public TimelineMode mode = TimelineMode.Global;
         public string globalClockKey = "Root";
 
-        public Clock clock
-        {
-            get
-            {
-                if (mode == TimelineMode.Global) return Timekeeper.instance.Clock(globalClockKey);
-                var local = GetComponent<LocalClock>();
-                if (local == null) throw new ChronosException($"Timeline on '{name}' is local but has no LocalClock.");
-                return local;
-            }
-        }
+        public Clock clock => Timekeeper.instance.Clock(globalClockKey);
 
         public float timeScale => clock.timeScale;
 

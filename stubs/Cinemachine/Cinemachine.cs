@@ -1,6 +1,6 @@
 // Stand-in for Cinemachine (namespaces Cinemachine, Cinemachine.PostFX): Unity packages are not available here.
 // The game's scripts name these types only in Visual Scripting's AOT stubs, as UnityEngine.Object values, and
-// call none of their members, so each is a bare component or asset type.
+// call none of their members, so each is a bare component or asset type; Cinemachine.PostFX is only imported.
 using UnityEngine;
 
 namespace Cinemachine
@@ -34,6 +34,4 @@ namespace Cinemachine
 
 namespace Cinemachine.PostFX
 {
-    public class CinemachineVolumeSettings : CinemachineExtension { }
-    public class CinemachinePostProcessing : CinemachineExtension { }
 }

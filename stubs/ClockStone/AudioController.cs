@@ -206,8 +206,6 @@ namespace ClockStone
             return found.Count > 0;
         }
 
-        public static bool StopMusic() => StopMusic(0f);
-
         public static bool StopMusic(float fadeOut)
         {
             var music = GetCurrentMusic();

@@ -40,10 +40,6 @@ namespace DG.Tweening.Plugins.Core
 
 namespace DG.Tweening.Plugins.Core.PathCore
 {
-    // Path tweens are not used by the game; this type only makes the namespace exist for a `using`.
-    internal static class PathCoreNamespace
-    {
-    }
 }
 
 namespace DG.Tweening.Plugins

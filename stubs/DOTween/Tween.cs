@@ -11,9 +11,9 @@ namespace DG.Tweening
 {
     public delegate void TweenCallback();
 
-    public enum LoopType { Restart = 0, Yoyo = 1, Incremental = 2 }
+    public enum LoopType { Restart = 0 }
 
-    public enum RotateMode { Fast = 0, FastBeyond360 = 1 }
+    public enum RotateMode { Fast = 0 }
 
     /// <summary>A running tween. The frame loop advances it through <see cref="TweenManager"/>.</summary>
     public abstract class Tween
@@ -37,7 +37,7 @@ namespace DG.Tweening
 
         /// <summary>Reads the start values; false if that failed and the tween must die.</summary>
         internal virtual bool Startup() => true;
-        /// <summary>Sets the tweened value for an eased amount (0 = start, 1 = end, more for incremental loops).</summary>
+        /// <summary>Sets the tweened value for an eased amount (0 = start, 1 = end).</summary>
         internal virtual bool Apply(float amount) => true;
 
         internal float FullDuration => loops < 0 ? float.PositiveInfinity : duration * loops;
@@ -60,29 +60,24 @@ namespace DG.Tweening
             }
 
             position += dt;
-            int loopIndex;
             float t;
             if (position >= FullDuration)
             {
                 complete = true;
                 position = FullDuration;
-                loopIndex = loops - 1;
                 t = 1;
             }
             else if (duration <= 0)
             {
-                loopIndex = 0;
                 t = 1;
             }
             else
             {
-                loopIndex = (int)(position / duration);
+                int loopIndex = (int)(position / duration);
                 t = (position - loopIndex * duration) / duration;
             }
 
-            if (loopType == LoopType.Yoyo && loopIndex % 2 == 1) t = 1 - t;
             float amount = customEase != null ? customEase.Evaluate(t) : EaseManager.Evaluate(easeType, t);
-            if (loopType == LoopType.Incremental) amount += loopIndex;
             if (!Apply(amount)) { TweenManager.Kill(this); return; }
 
             if (complete && autoKill) TweenManager.Kill(this);

@@ -1,7 +1,6 @@
 // Stand-in for InControl (InputManager, InputDevice, InputControl): Unity packages are not available here.
-// There is no gamepad: the host (or a test) says which controls are held with device.SetPressed / SetValue,
-// and that takes effect from the next frame on, until changed (like EngineLoop.SetKeys). At the start of each
-// frame every control moves its value to LastValue, so WasPressed / WasReleased hold for exactly one frame.
+// There is no gamepad: the host (or a test) says which controls are held with device.SetPressed, and that
+// takes effect at the start of the next frame, until changed (like EngineLoop.SetKeys).
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -15,30 +14,15 @@ namespace InControl
         LeftStickDown,
         LeftStickLeft,
         LeftStickRight,
-        LeftStickButton,
-        RightStickUp,
-        RightStickDown,
-        RightStickLeft,
-        RightStickRight,
-        RightStickButton,
-        DPadUp,
+        DPadUp = 11,
         DPadDown,
         DPadLeft,
         DPadRight,
-        LeftTrigger,
-        RightTrigger,
-        LeftBumper,
-        RightBumper,
+        RightBumper = 18,
         Action1,
         Action2,
         Action3,
-        Action4,
-        Start,
-        Back,
-        Select,
-        Menu,
-        Options,
-        Command,
+        Action4
     }
 
     /// <summary>One button or one direction of a stick, valued 0 to 1.</summary>
@@ -51,22 +35,17 @@ namespace InControl
 
         public InputControlType Target { get; }
         public float Value { get; private set; }
-        public float LastValue { get; private set; }
 
         public InputControl(InputControlType target) { Target = target; }
 
         public bool IsPressed => Value > StateThreshold;
-        public bool LastState => LastValue > StateThreshold;
-        public bool WasPressed => IsPressed && !LastState;
-        public bool WasReleased => !IsPressed && LastState;
 
         internal void NextFrame()
         {
-            LastValue = Value;
             Value = NextValue;
         }
 
-        internal void Clear() { NextValue = Value = LastValue = 0f; }
+        internal void Clear() { NextValue = Value = 0f; }
     }
 
     public class InputDevice
@@ -85,16 +64,8 @@ namespace InControl
         public InputControl GetControl(InputControlType type) =>
             _controls.TryGetValue(type, out var c) ? c : throw new ArgumentException($"No control {type}.", nameof(type));
 
-        public IEnumerable<InputControl> Controls => _controls.Values;
-
         /// <summary>Host's part: the control is held (or not) from the next frame on.</summary>
         public void SetPressed(InputControlType type, bool pressed) => GetControl(type).NextValue = pressed ? 1f : 0f;
-
-        /// <summary>Host's part: the control's value (0 to 1) from the next frame on.</summary>
-        public void SetValue(InputControlType type, float value) => GetControl(type).NextValue = Mathf.Clamp01(value);
-
-        /// <summary>Host's part: releases every control from the next frame on.</summary>
-        public void ReleaseAll() { foreach (var c in _controls.Values) c.NextValue = 0f; }
 
         internal void NextFrame() { foreach (var c in _controls.Values) c.NextFrame(); }
         internal void Clear() { foreach (var c in _controls.Values) c.Clear(); }
@@ -103,25 +74,15 @@ namespace InControl
         public InputControl LeftStickDown => GetControl(InputControlType.LeftStickDown);
         public InputControl LeftStickLeft => GetControl(InputControlType.LeftStickLeft);
         public InputControl LeftStickRight => GetControl(InputControlType.LeftStickRight);
-        public InputControl LeftStickButton => GetControl(InputControlType.LeftStickButton);
-        public InputControl RightStickUp => GetControl(InputControlType.RightStickUp);
-        public InputControl RightStickDown => GetControl(InputControlType.RightStickDown);
-        public InputControl RightStickLeft => GetControl(InputControlType.RightStickLeft);
-        public InputControl RightStickRight => GetControl(InputControlType.RightStickRight);
-        public InputControl RightStickButton => GetControl(InputControlType.RightStickButton);
         public InputControl DPadUp => GetControl(InputControlType.DPadUp);
         public InputControl DPadDown => GetControl(InputControlType.DPadDown);
         public InputControl DPadLeft => GetControl(InputControlType.DPadLeft);
         public InputControl DPadRight => GetControl(InputControlType.DPadRight);
-        public InputControl LeftTrigger => GetControl(InputControlType.LeftTrigger);
-        public InputControl RightTrigger => GetControl(InputControlType.RightTrigger);
-        public InputControl LeftBumper => GetControl(InputControlType.LeftBumper);
         public InputControl RightBumper => GetControl(InputControlType.RightBumper);
         public InputControl Action1 => GetControl(InputControlType.Action1);
         public InputControl Action2 => GetControl(InputControlType.Action2);
         public InputControl Action3 => GetControl(InputControlType.Action3);
         public InputControl Action4 => GetControl(InputControlType.Action4);
-        public InputControl Command => GetControl(InputControlType.Command);
     }
 
     public static class InputManager
@@ -148,8 +109,6 @@ namespace InControl
             foreach (var d in _devices) d.Clear();
         }
 
-        public static IReadOnlyList<InputDevice> Devices { get { Hook(); return _devices; } }
-
         /// <summary>The device in use: the last attached one (a default device is attached on first use).</summary>
         public static InputDevice ActiveDevice
         {
@@ -166,12 +125,6 @@ namespace InControl
             Hook();
             if (!_devices.Contains(device)) _devices.Add(device);
             _active = device;
-        }
-
-        public static void DetachDevice(InputDevice device)
-        {
-            _devices.Remove(device);
-            if (_active == device) _active = _devices.Count > 0 ? _devices[_devices.Count - 1] : null;
         }
     }
 }

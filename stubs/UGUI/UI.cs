@@ -14,10 +14,8 @@ namespace UnityEngine.UI
 
         public virtual Color color { get => m_Color; set => m_Color = value; }
 
-        /// <summary>The object's RectTransform. A UI object always has one; if a copy lost it, it is
-        /// put back (AddComponent(typeof(RectTransform)) replaces the plain Transform).</summary>
-        public RectTransform rectTransform
-            => transform as RectTransform ?? (RectTransform)gameObject.AddComponent(typeof(RectTransform));
+        /// <summary>The object's RectTransform (RequireComponent gives every UI object one).</summary>
+        public RectTransform rectTransform => (RectTransform)transform;
     }
 
     /// <summary>A Graphic that a Mask can clip; masking has no effect here.</summary>
@@ -49,17 +47,13 @@ namespace UnityEngine.UI
     {
     }
 
-    /// <summary>A slider whose value is kept between minValue and maxValue (0 and 1 by default).</summary>
+    /// <summary>A slider whose value is kept between its default bounds, 0 and 1.</summary>
     [RequireComponent(typeof(RectTransform))]
     public class Slider : Selectable
     {
-        [SerializeField] float m_MinValue = 0f;
-        [SerializeField] float m_MaxValue = 1f;
         [SerializeField] float m_Value;
 
-        public float minValue { get => m_MinValue; set { m_MinValue = value; this.value = m_Value; } }
-        public float maxValue { get => m_MaxValue; set { m_MaxValue = value; this.value = m_Value; } }
-        public virtual float value { get => m_Value; set => m_Value = Mathf.Clamp(value, m_MinValue, m_MaxValue); }
+        public virtual float value { get => m_Value; set => m_Value = Mathf.Clamp01(value); }
     }
 
     /// <summary>A scroll view. The scroll position is normalized: 0 is the left/bottom end and
@@ -74,16 +68,6 @@ namespace UnityEngine.UI
         {
             get => m_NormalizedPosition;
             set => m_NormalizedPosition = value;
-        }
-        public float horizontalNormalizedPosition
-        {
-            get => m_NormalizedPosition.x;
-            set => normalizedPosition = new Vector2(value, m_NormalizedPosition.y);
-        }
-        public float verticalNormalizedPosition
-        {
-            get => m_NormalizedPosition.y;
-            set => normalizedPosition = new Vector2(m_NormalizedPosition.x, value);
         }
     }
 }

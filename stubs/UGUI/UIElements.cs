@@ -1,9 +1,5 @@
 // Stand-in for Unity's UnityEngine.UIElements (UI Toolkit). Unity is not available here; the game's
-// scripts only compare UIDocument references as UnityEngine.Object, so the component holds nothing.
+// scripts only import the namespace, so the block is empty.
 namespace UnityEngine.UIElements
 {
-    /// <summary>The component that shows a UI Toolkit document; no document is built here.</summary>
-    public sealed class UIDocument : MonoBehaviour
-    {
-    }
 }

@@ -12,23 +12,8 @@ namespace UniVRM10
     {
         custom,
         happy,
-        angry,
-        sad,
-        relaxed,
-        surprised,
-        aa,
-        ih,
-        ou,
-        ee,
-        oh,
-        blink,
-        blinkLeft,
-        blinkRight,
-        lookUp,
-        lookDown,
-        lookLeft,
-        lookRight,
-        neutral,
+        sad = 3,
+        neutral = 18
     }
 
     public readonly struct ExpressionKey : IEquatable<ExpressionKey>
@@ -47,8 +32,6 @@ namespace UniVRM10
         public bool Equals(ExpressionKey other) => Preset == other.Preset && Name == other.Name;
         public override bool Equals(object obj) => obj is ExpressionKey k && Equals(k);
         public override int GetHashCode() => HashCode.Combine(Preset, Name);
-        public static bool operator ==(ExpressionKey a, ExpressionKey b) => a.Equals(b);
-        public static bool operator !=(ExpressionKey a, ExpressionKey b) => !a.Equals(b);
         public override string ToString() => Preset == ExpressionPreset.custom ? $"custom.{Name}" : Name;
     }
 

@@ -1,8 +1,8 @@
 // Stand-in for the Unity player's frame loop, Time, Input, Debug, Application and Screen.
 // Unity is not available here: EngineLoop is what the host (or a test) calls to play the player's part:
-// Step() runs one frame (Start, FixedUpdate, Update, the animators' IK pass, LateUpdate, the cameras' OnPreRender,
-// OnGUI, end-of-frame destruction),
-// SetKeys() says which keys are held during the next frame, Reset() clears every object and scene.
+// Step() runs one frame (Start, FixedUpdate, Update, the animators' IK pass, LateUpdate, the cameras'
+// OnPreRender, OnGUI, end-of-frame destruction), SetKeys() says which keys are held during the next frame,
+// Reset() clears every object and scene.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,8 +25,6 @@ namespace UnityEngine
         /// <summary>Actions run after LateUpdate of every frame.</summary>
         public static event Action AfterFrame;
 
-        public static int FrameCount => Time.frameCount;
-
         static MethodInfo Find(Type type, string name, Type[] parameters)
         {
             if (_messages.TryGetValue((type, name + parameters.Length), out var m)) return m;
@@ -42,10 +40,6 @@ namespace UnityEngine
             if (m == null) return;
             try { m.Invoke(target, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); if (ThrowExceptions) throw; }
-        }
-        internal static void SendMessage(GameObject go, string message)
-        {
-            foreach (var c in go.ComponentList.ToArray()) SendMessage(c, message);
         }
 
         /// <summary>When true (the default), an exception in a script message is rethrown after being logged,
@@ -197,10 +191,8 @@ namespace UnityEngine
         public static float deltaTime => FrameLength * timeScale;
         public static float unscaledDeltaTime => FrameLength;
         public static float fixedDeltaTime { get; set; } = FrameLength;
-        public static float fixedUnscaledDeltaTime => fixedDeltaTime;
         public static float time { get; private set; }
         public static float unscaledTime { get; private set; }
-        public static float timeSinceLevelLoad => time;
         public static float realtimeSinceStartup => unscaledTime;
         public static int frameCount { get; private set; }
         internal static void NextFrame() { frameCount++; time += deltaTime; unscaledTime += unscaledDeltaTime; }
@@ -219,22 +211,12 @@ namespace UnityEngine
             (type == LogType.Log ? Console.Out : Console.Error).WriteLine($"[{type}] {text}");
         }
         public static void Log(object message) => Write(LogType.Log, message);
-        public static void Log(object message, Object context) => Write(LogType.Log, message);
         public static void LogWarning(object message) => Write(LogType.Warning, message);
-        public static void LogWarning(object message, Object context) => Write(LogType.Warning, message);
         public static void LogError(object message) => Write(LogType.Error, message);
-        public static void LogError(object message, Object context) => Write(LogType.Error, message);
         public static void LogException(Exception e) => Write(LogType.Exception, e);
-        public static void LogFormat(string format, params object[] args) => Write(LogType.Log, string.Format(format, args));
-        public static void Assert(bool condition) { if (!condition) Write(LogType.Assert, "Assertion failed"); }
-        public static void Assert(bool condition, object message) { if (!condition) Write(LogType.Assert, message); }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static bool isDebugBuild => true;
     }
 
-    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+    public enum LogType { Error = 0, Warning = 2, Log = 3, Exception = 4 }
 
     public static class Input
     {
@@ -257,12 +239,6 @@ namespace UnityEngine
         }
         public static bool GetKey(KeyCode key) => _held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => _held.Contains(key) && !_previous.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => !_held.Contains(key) && _previous.Contains(key);
-        public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-        public static bool anyKey => _held.Count > 0;
-        public static bool anyKeyDown => _held.Except(_previous).Any();
         /// <summary>The input manager's default mouse axes (sensitivity 0.1): Mouse X/Y from the mouse's movement since the last frame, Mouse ScrollWheel from the wheel.</summary>
         public static float GetAxis(string axisName) => axisName switch
         {
@@ -271,22 +247,17 @@ namespace UnityEngine
             "Mouse ScrollWheel" => mouseScrollDelta.y * 0.1f,
             _ => 0,
         };
-        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
     }
 
     public enum KeyCode
     {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
+        None = 0, Space = 32,
         Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Delete = 127,
-        Keypad0 = 256, Keypad1, Keypad2, Keypad3, Keypad4, Keypad5, Keypad6, Keypad7, Keypad8, Keypad9,
-        KeypadEnter = 271,
+        A = 97, C = 99, D, I = 105, J, K, L, M, Q = 113, S = 115, V = 118, W, X, Z = 122,
+        Keypad1 = 257, Keypad4 = 260, Keypad5, Keypad6, Keypad8 = 264,
         UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276,
-        F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
-        RightShift = 303, LeftShift = 304, RightControl = 305, LeftControl = 306, RightAlt = 307, LeftAlt = 308,
-        Mouse0 = 323, Mouse1, Mouse2, Mouse3, Mouse4, Mouse5, Mouse6,
-        JoystickButton0 = 330, JoystickButton1, JoystickButton2, JoystickButton3, JoystickButton4, JoystickButton5, JoystickButton6, JoystickButton7,
+        LeftShift = 304, LeftControl = 306,
+        Mouse0 = 323, Mouse1, Mouse2, Mouse3, Mouse4
     }
 
     public static class Application
@@ -299,26 +270,13 @@ namespace UnityEngine
             get => _persistentDataPath ??= System.IO.Path.Combine(System.IO.Path.GetTempPath(), "unity-standin-data");
             set => _persistentDataPath = value;
         }
-        public static string dataPath => AppContext.BaseDirectory;
-        public static string streamingAssetsPath => System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
-        public static bool isPlaying => true;
-        public static bool isEditor => false;
-        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
-        public static string version => "1.0";
-        public static bool QuitRequested { get; private set; }
-        public static void Quit() { QuitRequested = true; }
     }
-
-    public enum RuntimePlatform { WindowsPlayer = 2, WindowsEditor = 7, LinuxPlayer = 13, Android = 11, IPhonePlayer = 8 }
-    public enum FullScreenMode { ExclusiveFullScreen = 0, FullScreenWindow = 1, MaximizedWindow = 2, Windowed = 3 }
 
     public static class Screen
     {
         public static int width { get; private set; } = 1920;
         public static int height { get; private set; } = 1080;
         public static bool fullScreen { get; set; }
-        public static FullScreenMode fullScreenMode { get; set; } = FullScreenMode.Windowed;
         public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; fullScreen = fullscreen; }
-        public static void SetResolution(int w, int h, FullScreenMode mode) { width = w; height = h; fullScreenMode = mode; fullScreen = mode != FullScreenMode.Windowed; }
     }
 }

@@ -1,10 +1,10 @@
 // Stand-in for Unity modules that the project's files name only in `using` directives
 // (UnityEngine.Rendering, Playables, Audio, Video, VFX, Tilemaps and Unity.Collections). Unity is not
-// available here; a namespace exists in C# only through a type, so each holds one empty marker type.
-namespace UnityEngine.Rendering { internal static class NamespaceMarker { } }
-namespace UnityEngine.Playables { internal static class NamespaceMarker { } }
-namespace UnityEngine.Audio { internal static class NamespaceMarker { } }
-namespace UnityEngine.Video { internal static class NamespaceMarker { } }
-namespace UnityEngine.VFX { internal static class NamespaceMarker { } }
-namespace UnityEngine.Tilemaps { internal static class NamespaceMarker { } }
-namespace Unity.Collections { internal static class NamespaceMarker { } }
+// available here; a namespace block needs no type, so each is empty.
+namespace UnityEngine.Rendering { }
+namespace UnityEngine.Playables { }
+namespace UnityEngine.Audio { }
+namespace UnityEngine.Video { }
+namespace UnityEngine.VFX { }
+namespace UnityEngine.Tilemaps { }
+namespace Unity.Collections { }

@@ -12,9 +12,6 @@ namespace UnityEngine
     {
         internal Action Work;
         public bool isDone { get; internal set; }
-        public float progress => isDone ? 1f : 0f;
-        public bool allowSceneActivation { get; set; } = true;
-        public int priority { get; set; }
         public event Action<AsyncOperation> completed
         {
             add { if (isDone) value(this); else _completed += value; }
@@ -28,13 +25,11 @@ namespace UnityEngine
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single = 0, Additive = 1 }
-    public enum UnloadSceneOptions { None = 0, UnloadAllEmbeddedSceneObjects = 1 }
 
     public struct Scene : IEquatable<Scene>
     {
         internal int _handle;
         internal Scene(int handle) { _handle = handle; }
-        public int handle => _handle;
         public string name => SceneManager.NameOf(_handle);
         public bool isLoaded => SceneManager.IsLoaded(_handle);
         public bool IsValid() => _handle != 0 && SceneManager.IsLoaded(_handle);
@@ -43,8 +38,6 @@ namespace UnityEngine.SceneManagement
             int handle = _handle;
             return GameObject.AllObjects.Where(g => g.transform.parent == null && g.scene._handle == handle).ToArray();
         }
-        public static bool operator ==(Scene a, Scene b) => a._handle == b._handle;
-        public static bool operator !=(Scene a, Scene b) => a._handle != b._handle;
         public bool Equals(Scene o) => _handle == o._handle;
         public override bool Equals(object o) => o is Scene s && Equals(s);
         public override int GetHashCode() => _handle;
@@ -72,14 +65,11 @@ namespace UnityEngine.SceneManagement
         internal static bool IsLoaded(int handle) => handle == -1 || _loaded.ContainsKey(handle);
         internal static Scene SceneForNewObjects => _loading ?? GetActiveScene();
 
-        public static int sceneCount => _loaded.Count;
-        public static Scene GetSceneAt(int index) => new Scene(_loaded.Keys.ElementAt(index));
         public static Scene GetActiveScene()
         {
             if (!_loaded.ContainsKey(_activeHandle)) _activeHandle = _loaded.Count > 0 ? _loaded.Keys.First() : Create("Untitled");
             return new Scene(_activeHandle);
         }
-        public static bool SetActiveScene(Scene scene) { if (!scene.IsValid()) return false; _activeHandle = scene._handle; return true; }
         public static Scene GetSceneByName(string name) => new Scene(_loaded.FirstOrDefault(p => p.Value == name).Key);
 
         static int Create(string name) { int h = _nextHandle++; _loaded[h] = _names[h] = name; return h; }
@@ -105,7 +95,6 @@ namespace UnityEngine.SceneManagement
             sceneUnloaded?.Invoke(new Scene(handle));
         }
 
-        public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
         public static void LoadScene(string sceneName, LoadSceneMode mode) => Load(sceneName, mode);
 
         static AsyncOperation Later(Action work)
@@ -121,7 +110,6 @@ namespace UnityEngine.SceneManagement
                 if (p.frame < Time.frameCount) { _pending.Remove(p); p.op.Finish(); }
         }
 
-        public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) => Later(() => Load(sceneName, mode));
         public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
         public static AsyncOperation UnloadSceneAsync(Scene scene)

@@ -38,18 +38,6 @@ namespace Unity.VisualScripting
             list.Add(handler);
         }
 
-        public static void Unregister(GameObject target, string name, Action<object[]> handler)
-        {
-            if (ReferenceEquals(target, null) || name == null) return;
-            if (_handlers.TryGetValue(target, out var byName) && byName.TryGetValue(name, out var list)) list.Remove(handler);
-        }
-
-        // Removes every handler registered for target.
-        public static void Clear(GameObject target)
-        {
-            if (!ReferenceEquals(target, null)) _handlers.Remove(target);
-        }
-
         // Removes every handler; also run by EngineLoop.Reset.
         public static void ClearAll() => _handlers.Clear();
     }

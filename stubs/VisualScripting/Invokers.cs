@@ -136,22 +136,16 @@ namespace Unity.VisualScripting
     public class InstanceFunctionInvoker<TTarget, T1, T2, TResult> : InvokerBase
     {
         public InstanceFunctionInvoker(MethodInfo methodInfo) : base(methodInfo) { }
-
-        public object Invoke(TTarget target, T1 arg0, T2 arg1) => InvokeWith(target, new object[] { arg0, arg1 });
     }
 
     public class InstanceFunctionInvoker<TTarget, T1, T2, T3, TResult> : InvokerBase
     {
         public InstanceFunctionInvoker(MethodInfo methodInfo) : base(methodInfo) { }
-
-        public object Invoke(TTarget target, T1 arg0, T2 arg1, T3 arg2) => InvokeWith(target, new object[] { arg0, arg1, arg2 });
     }
 
     public class InstanceFunctionInvoker<TTarget, T1, T2, T3, T4, TResult> : InvokerBase
     {
         public InstanceFunctionInvoker(MethodInfo methodInfo) : base(methodInfo) { }
-
-        public object Invoke(TTarget target, T1 arg0, T2 arg1, T3 arg2, T4 arg3) => InvokeWith(target, new object[] { arg0, arg1, arg2, arg3 });
     }
 
     public abstract class FieldAccessorBase
