@@ -32,7 +32,6 @@ namespace UniVRM10
         public bool Equals(ExpressionKey other) => Preset == other.Preset && Name == other.Name;
         public override bool Equals(object obj) => obj is ExpressionKey k && Equals(k);
         public override int GetHashCode() => HashCode.Combine(Preset, Name);
-        public override string ToString() => Preset == ExpressionPreset.custom ? $"custom.{Name}" : Name;
     }
 
     /// <summary>Expression weights of one model (0 to 1 by use), by key.</summary>
