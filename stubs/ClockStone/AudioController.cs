@@ -49,7 +49,7 @@ namespace ClockStone
         {
             get
             {
-                float v = volumeItem * (category != null ? category.Volume : 1f);
+                float v = volumeItem * category.Volume;
                 if (_fadeOutLength > 0f) v *= _fadeOutLeft / _fadeOutLength;
                 return v;
             }
