@@ -250,6 +250,14 @@ public class FieldTests : EngineTest
         Assert.True(normal > 0f);
         Assert.Equal(Dir.Front, player.Direction);
         Assert.Equal(2f * normal, Walk(2f), 4);
+
+        // A graph that pauses the field mid-walk stops the character where it stands.
+        player.CommandToMove(TilemapObject.DirectionInField.Down);
+        TilemapObject.TilemapObjectsUpdateEnable = false;
+        float y = player.transform.position.y;
+        EngineLoop.Step(5);
+        Assert.Equal(y, player.transform.position.y, 4);
+        TilemapObject.TilemapObjectsUpdateEnable = true;
     }
 
     [Fact]
@@ -494,11 +502,13 @@ public class FieldTests : EngineTest
     {
         FieldKit.Boot();
         Adv.SetCurrentScenarioMainNo(10);
-        TilemapObject guard = null, traveler = null, ghost = null, chest = null;
+        TilemapObject guard = null, traveler = null, ghost = null, chest = null, sign = null;
         FieldKit.RegisterField(AreaID.Town, m =>
         {
             guard = FieldKit.Object(Kind.Character, "Guard", new Vector3(1f, 0f, 0f), FieldKit.Scenario(10, 20));
-            traveler = FieldKit.Object(Kind.Character, "Traveler", new Vector3(2f, 0f, 0f), FieldKit.Scenario(30, 40));
+            traveler = FieldKit.Object(Kind.Character, "Traveler", new Vector3(2f, 0f, 0f), FieldKit.Scenario(30, 40),
+                add: go => FieldKit.Set(go.GetComponent<TilemapObject>(), "_direction", Dir.Right));
+            sign = FieldKit.Object(Kind.Object, "Sign", new Vector3(5f, 0f, 0f), FieldKit.Scenario(30, 40), parent: new GameObject("Square").transform);
             ghost = FieldKit.Object(Kind.EnterTriggerEvent, "Ghost", new Vector3(3f, 0f, 0f), FieldKit.Scenario(999, 999, "LostBattle"));
             chest = FieldKit.Object(Kind.TreasureChest, "Chest", new Vector3(4f, 0f, 0f), FieldKit.Scenario(10, 20), add: go => go.AddComponent<TreasureChest>());
         });
@@ -509,6 +519,8 @@ public class FieldTests : EngineTest
         Adv.SetCurrentScenarioMainNo(30);
         TilemapObject.UpdateAllTilemapObjectActiveByConditions(manager.gameObject);
         Assert.Equal((false, true, false), (guard.gameObject.activeSelf, traveler.gameObject.activeSelf, ghost.gameObject.activeSelf));
+        Assert.True(sign.transform.root.gameObject.activeSelf); // a child object shows its whole root again
+        Assert.Equal(90f, FieldKit.SearchAreaOf(traveler).transform.eulerAngles.z, 1); // set up once it shows
         Assert.True(chest.gameObject.activeSelf); // chests keep their place; they show opened or closed instead
         Assert.True(manager.OperationTarget.gameObject.activeSelf);
 

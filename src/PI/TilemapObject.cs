@@ -153,7 +153,7 @@ namespace PI
 					&& TilemapObjectList[i].ObjectType != TilemapObjectType.SearchTriggerEvent
 					) continue;
 
-				if (TilemapObjectList[i].gameObject.activeSelf)
+				if (TilemapObjectList[i].transform.root.gameObject.activeSelf)
 				{//出現しているなら、条件チェック
 					if (!TilemapObjectList[i]._appearanceConditions.CheckConditions())
 					{
@@ -232,8 +232,9 @@ namespace PI
 			//出現条件チェックを通過していなかったら、非アクティブ
 			if (!_appearanceConditions.CheckConditions())
 			{
-				// Start returns here, so sorting, sprite and search area setup wait until a later
-				// Start after activation.
+				// Start returns here, so sorting, sprite and search area setup wait until OnEnable
+				// after activation.
+				_startSkipped = true;
 				transform.root.gameObject.SetActive(false);
 				return;
 			}
@@ -244,6 +245,15 @@ namespace PI
 			_searchArea.Setup(this, false);
 			_searchArea.SetSearchAreaDirection(_direction);//向きを更新
 			SetOparetionEnable(_playerOparetionEnable);
+		}
+
+		private bool _startSkipped = false;
+
+		private void OnEnable()
+		{
+			if (!_startSkipped || !_appearanceConditions.CheckConditions()) return;
+			_startSkipped = false;
+			Start();
 		}
 
 		protected void Update()
@@ -415,7 +425,7 @@ namespace PI
 		private void FixedUpdate()
 		{
 			//移動
-			transform.Translate(_inputAxis * DefaultSpeed);
+			if (TilemapObjectsUpdateEnable && !IsDefeatedImage) transform.Translate(_inputAxis * DefaultSpeed);
 
 			// Translate runs every fixed step, so speed depends on the fixed timestep: 0.075 units
 			// per step.
