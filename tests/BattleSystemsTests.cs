@@ -42,7 +42,7 @@ public class BattleSystemsTests : EngineTest
         return window;
     }
 
-    // ---- 13. status ailments ----
+    // ---- status ailments ----
 
     [Fact]
     public void StatusAilmentsRunTheirTimersInFixedUpdateAndCuresClearThem()
@@ -118,7 +118,7 @@ public class BattleSystemsTests : EngineTest
         Assert.True(f.IsStamped());
     }
 
-    // ---- 5. enemy thinking ----
+    // ---- enemy thinking ----
 
     [Fact]
     public void EnemyThoughtSendsItsCommandsAsEventsAndChoosesWeightedAffordableMoves()
@@ -208,7 +208,7 @@ public class BattleSystemsTests : EngineTest
         Assert.True(enemy.Thought.IsWaitingFinished_InWaitingForWhile());
     }
 
-    // ---- 12. derive and super-derive ----
+    // ---- derive and super-derive ----
 
     [Fact]
     public void DeriveGaugeFillsOverTimeAndOnJustGuardAndAtFullTheOperatedFighterEntersSuperDerive()
@@ -291,7 +291,7 @@ public class BattleSystemsTests : EngineTest
 
     static List<string> AudioControllerPlayed() => ClockStone.AudioController.PlayingObjects.Select(o => o.audioID).ToList();
 
-    // ---- 9. targeting ----
+    // ---- targeting ----
 
     [Fact]
     public void PlayerTargetMovesOverLivingEnemiesAndWraps()
@@ -322,7 +322,7 @@ public class BattleSystemsTests : EngineTest
         Assert.Same(e[0], p.TargetEnemyFighter);
     }
 
-    // ---- 10. escape ----
+    // ---- escape ----
 
     [Fact]
     public void EscapeIsOfferedWhenAllowedAndAffordableAndTakesTheMoney()
@@ -365,7 +365,7 @@ public class BattleSystemsTests : EngineTest
         Assert.False(scene.Manager.CanEscape());
     }
 
-    // ---- 8. battle menu and pause ----
+    // ---- battle menu and pause ----
 
     [Fact]
     public void BattleMenuOffersStandingMembersAndEscapeAndPauseStopsTheBattleClock()
@@ -410,7 +410,7 @@ public class BattleSystemsTests : EngineTest
         Assert.False(scene.Party[0].IsFightersTimeStopped());
     }
 
-    // ---- 6. projectiles and effects ----
+    // ---- projectiles and effects ----
 
     /// <summary>A projectile prefab (a trigger with its hurt box, a state graph and the projectile) among the assets.</summary>
     static Projectile ProjectilePrefab(BattleScene scene, float lifetime, int disappearHitCount = -1)
@@ -500,7 +500,7 @@ public class BattleSystemsTests : EngineTest
         Assert.Empty(Object.FindObjectsOfType<BattleEffect>());
     }
 
-    // ---- 14. battle HUD ----
+    // ---- battle HUD ----
 
     [Fact]
     public void HudShowsMembersTargetEnemyInfoCameraAndShadows()
@@ -589,7 +589,7 @@ public class BattleSystemsTests : EngineTest
         Assert.Equal(0.75f, shadow.GetComponent<SpriteRenderer>().color.a);
     }
 
-    // ---- issue 5: the in-battle item flow ----
+    // ---- the in-battle item flow ----
 
     /// <summary>The overlay scenes the battle graph loads for items, built as their assets hold them.</summary>
     static void RegisterItemScenes()

@@ -57,7 +57,7 @@ public class BattleTests : EngineTest
         return go;
     }
 
-    // ---- 1. from the field ----
+    // ---- from the field ----
 
     [Fact]
     public void FieldEncounter_HandsItsBattleAndTheFieldsBattleFieldToTheBattle()
@@ -126,7 +126,7 @@ public class BattleTests : EngineTest
         Assert.Equal(0, encounter.EncounterIndex);
     }
 
-    // ---- 2. set-up ----
+    // ---- set-up ----
 
     [Fact]
     public void Setup_LoadsAndPreparesBothTeams()
@@ -229,7 +229,7 @@ public class BattleTests : EngineTest
         Assert.Equal(new[] { LightShadows.None, LightShadows.None }, shadows[2]);
     }
 
-    // ---- 3. hits ----
+    // ---- hits ----
 
     [Fact]
     public void Hit_DamagesWithinTheFormulaKnocksBackOncePerWindowAppliesAilmentsAndShowsTheNumber()
@@ -334,7 +334,7 @@ public class BattleTests : EngineTest
         Assert.Equal(100, scene.Enemies[0].CurrentHP);
     }
 
-    // ---- 4. defeat ----
+    // ---- defeat ----
 
     [Fact]
     public void Defeat_EnemyLeavesWithItsEffect_AllyStaysAndCanBeRevived()
@@ -371,7 +371,7 @@ public class BattleTests : EngineTest
         Assert.NotNull(Object.FindObjectOfType<DefeatedEffect>());
     }
 
-    // ---- 7. time-fixed magic ----
+    // ---- time-fixed magic ----
 
     [Fact]
     public void TimeFixedMagic_FreezesAllButTheCasterDimsTheLightsHitsAndRestores_OrdinarySpellIsPlacedOnTheTarget()
@@ -436,7 +436,7 @@ public class BattleTests : EngineTest
         Assert.Equal(21, ordinary.gameObject.layer);
     }
 
-    // ---- 11. win or lose ----
+    // ---- win or lose ----
 
     [Fact]
     public void Victory_LaysOutTheResultPaysTheDropsAndWritesBackHPOfAtLeastOne()

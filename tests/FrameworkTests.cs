@@ -50,7 +50,7 @@ static class FrameParts
 
 public class FrameworkTests : EngineTest
 {
-    // ---- 1. Buttons ----
+    // ---- Buttons ----
 
     [Fact]
     public void ButtonsGivePressTriggerReleaseAndTwiceTriggerFromKeysAndGamepad()
@@ -118,7 +118,7 @@ public class FrameworkTests : EngineTest
         Assert.False(TsInputManager.GetPress(Button.Action1, 0));
     }
 
-    // ---- 2. Selection window ----
+    // ---- Selection window ----
 
     static SelectionItem Item(Transform row, int number, ItemState state)
     {
@@ -215,7 +215,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(WindowState.PlayerOperation, window.State);
     }
 
-    // ---- 3. Fade ----
+    // ---- Fade ----
 
     [Fact]
     public void FadeOutAndFadeInStepThroughTheirStatesToTheEnd()
@@ -264,7 +264,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(SimpleFadeManager.State.FadeOutEnd, fade.CurrentState);
     }
 
-    // ---- 5. Sound ----
+    // ---- Sound ----
 
     [Fact]
     public void AudioPlayerCallsReachTheAudioController()
@@ -302,7 +302,7 @@ public class FrameworkTests : EngineTest
         Assert.StartsWith("AudioPlayerのインスタンスがすでに存在します。", warning);
     }
 
-    // ---- 8. Full-width / half-width ----
+    // ---- Full-width / half-width ----
 
     [Fact]
     public void EmEnConverterConvertsDigitsAndLatinLettersBothWaysOnly()
@@ -312,7 +312,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal("アリス！", EmEnConverter.ConvertEmToEn("アリス！"));
     }
 
-    // ---- 9. Deep copy ----
+    // ---- Deep copy ----
 
     [Fact]
     public void DeepCopyGivesAnEqualObjectSharingNoMutablePart()
@@ -331,7 +331,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(5, original.CurrentPointNoInMultiParty[1]);
     }
 
-    // ---- 10. VRoid face ----
+    // ---- VRoid face ----
 
     [Fact]
     public void ChangeFaceCrossFadesTheOldExpressionOutAndTheNewOneIn()
@@ -361,7 +361,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(1f, Weight(ExpressionPreset.sad));
     }
 
-    // ---- 11. Look-at ----
+    // ---- Look-at ----
 
     [Fact]
     public void LookAtControllerAimsTheAnimatorOnlyWhileEnabledWithALiveTarget()
@@ -390,7 +390,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(0f, animator.LookAtWeight);
     }
 
-    // ---- 12. Self-destroy ----
+    // ---- Self-destroy ----
 
     [Fact]
     public void AutoSelfDestroyingDestroysItsObjectAfterItsLifetime()
@@ -416,7 +416,7 @@ public class FrameworkTests : EngineTest
         Assert.False(unscaled);
     }
 
-    // ---- 14. Config ----
+    // ---- Config ----
 
     [Fact]
     public void ConfigSettingsRoundTripThroughSaveFilesAndTheConfigSceneReportsItsState()
@@ -451,7 +451,7 @@ public class FrameworkTests : EngineTest
         Assert.Null(GameObject.Find("ConfigRoot"));
     }
 
-    // ---- 15. Licence text ----
+    // ---- Licence text ----
 
     [Fact]
     public void LicenceTextScrollsWhileUpOrDownIsHeldAndStopsAtTheEnds()
@@ -471,7 +471,7 @@ public class FrameworkTests : EngineTest
         Assert.Equal(Vector2.zero, scroll.normalizedPosition); // the scene's own reset puts x back too
     }
 
-    // ---- 16. Debug overlay and recording camera ----
+    // ---- Debug overlay and recording camera ----
 
     [Fact]
     public void DebugOverlayDrawsTheChosenPageAndHidesOnQ()
