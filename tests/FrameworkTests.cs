@@ -194,6 +194,14 @@ public class FrameworkTests : EngineTest
         Assert.Equal(WindowState.WindowNotOpened, shown.State);
         Assert.Equal(1f, shown.GetComponent<CanvasGroup>().alpha);
         Assert.True(shown.OpenWindow());
+        // With a fade time it stays shown too.
+        var faded = SelectionWindow(0.1f, true);
+        faded.OpenWindow();
+        EngineLoop.Step();
+        faded.CloseWindow();
+        EngineLoop.Step(7);
+        Assert.Equal(WindowState.WindowNotOpened, faded.State);
+        Assert.Equal(1f, faded.GetComponent<CanvasGroup>().alpha);
     }
 
     [Fact]

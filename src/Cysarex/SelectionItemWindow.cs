@@ -133,13 +133,13 @@ namespace Cysarex
                             _canvasGroup.alpha = 0;
                         }
                     }
-                    else
+                    else if (!_alwaysCanvasAlphaMax)
                     {
                         _canvasGroup.alpha -= Time.deltaTime / _windoOpenAndCloseDurationSecond;
                     }
                     // Initialize puts the state back to WindowNotOpened, which finishes the close;
-                    // an always-visible canvas with zero duration keeps alpha 1 and finishes at once.
-                    if (_canvasGroup.alpha <= 0 || (_alwaysCanvasAlphaMax && _windoOpenAndCloseDurationSecond <= 0))
+                    // an always-visible canvas keeps alpha 1 and finishes at once.
+                    if (_canvasGroup.alpha <= 0 || _alwaysCanvasAlphaMax)
                     {
                         Initialize();
                     }
